@@ -1,0 +1,12 @@
+/*
+ * Gives the handler for an object click, which receives the clicked object's 16-bit id.
+ */
+namespace Tx4oleLib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_ObjectClickedEventHandler(Int16 ObjectId);
+
+}

@@ -1,0 +1,12 @@
+/*
+ * Gives the handler for the ObjectScrollOut event, which receives one 16-bit object id.
+ */
+namespace Tx4oleLib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_ObjectScrollOutEventHandler(Int16 ObjectId);
+
+}

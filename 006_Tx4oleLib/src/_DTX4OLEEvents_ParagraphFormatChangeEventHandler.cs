@@ -1,0 +1,12 @@
+/*
+ * Gives the handler signature for the ParagraphFormatChange notification, which passes no
+ * arguments.
+ */
+namespace Tx4oleLib {
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_ParagraphFormatChangeEventHandler();
+
+}

@@ -1,0 +1,11 @@
+/*
+ * Gives the handler signature for the StyleChanged notification, which carries no arguments.
+ */
+namespace Tx4oleLib {
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_StyleChangedEventHandler();
+
+}

@@ -1,0 +1,12 @@
+/*
+ * Gives the handler that receives the 16-bit id of the activated text frame.
+ */
+namespace Tx4oleLib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_TextFrameActivatedEventHandler(Int16 TextFrameId);
+
+}

@@ -1,0 +1,13 @@
+/*
+ * Gives a handler that takes the selected text as a by-ref BSTR string, which the handler can
+ * replace.
+ */
+namespace Tx4oleLib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_ViewWordDblClickedEventHandler([MarshalAs(UnmanagedType.BStr)] ref String SelectedText);
+
+}

@@ -1,0 +1,18 @@
+namespace FileTransferCtl
+{
+
+	/// <summary>Enum _filePermissionsConstants</summary>
+	public enum _filePermissionsConstants
+	{
+		filePermWorldExecute = 1,
+		filePermWorldWrite = 2,
+		filePermWorldRead = 4,
+		filePermGroupExecute = 0x10,
+		filePermGroupWrite = 0x20,
+		filePermGroupRead = 0x40,
+		filePermOwnerExecute = 0x100,
+		filePermOwnerWrite = 0x200,
+		filePermOwnerRead = 0x400,
+		filePermSymbolicLink = 0x1000,
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+namespace QUASAREN.Platform
+{
+    [DataContract]
+    public class UsageTransactionPurgerSetting : IExtensibleDataObject
+    {
+        public int PurgeThreshold { get; set; }
+        public Boolean DisableUI { get; set; }
+
+        public UsageTransactionPurgerSetting()
+        {
+            this.PurgeThreshold = 90;
+            this.DisableUI = false;
+        }
+        public ExtensionDataObject ExtensionData { get; set; }
+    }
+}

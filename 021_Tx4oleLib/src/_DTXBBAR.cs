@@ -1,0 +1,23 @@
+namespace Tx4oleLib
+{
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	
+	/// <summary>
+	///    <para>
+	///       Dispatch interface of the TXBUTTONBAR ActiveX control.
+	/// </para>
+	/// </summary>
+	[TypeLibType(0x1010)]
+	[Guid("1B63502B-8269-11D8-9E2B-004005A9ABD2")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[ComImport()]
+	public interface _DTXBBAR
+	{
+	    
+		[DispId(-552)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void AboutBox();
+	}
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.IO;
+
+using Interop.tom;
+using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
+using Zentevik.GALNENIA.SmIa.Common;
+using Zentevik.GALNENIA.SmIa.Editor.Base;
+
+namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
+{
+	/// <summary>
+	/// Area holding a bitmap.
+	/// </summary>
+	public sealed class RtfBitmapArea : RtfArea, IBitmapArea
+	{
+		#region Public Methods
+
+		public RtfBitmapArea() : base()
+		{
+			TextDocumentLog.MethodTrace("RtfBitmapArea","RtfBitmapArea","");
+		}
+
+		/// <summary>
+		/// Set Bitmap, do it via callback
+		/// </summary>
+		/// <param name="file">The bitmap file</param>
+		public void SetBitmap(string file)
+		{
+			rtfDocument.rtfBox.Invoke(new SetBitmapCallback(SetBitmapInternal),new object[]{file});
+		}
+
+		/// <summary>
+		/// Set Bitmap internal method
+		/// </summary>
+		/// <param name="file">The bitmap file</param>
+		protected void SetBitmapInternal(string file)
+		{
+			if (! File.Exists(file))
+			{
+				RtfDocumentLog.Trace("RtfBitmapArea","SetBitmapInternal", "File not found:" + file, SmIaErrorLevel.Error);
+				return;
+			}
+
+			bool setFree = textRange.Text == null || (textRange.Text != null && textRange.Text.Length == 0);
+			textRange.Text = "   ";
+			
+			rtfDocument.TomDocument.Selection.Start = textRange.Start + 1;
+			rtfDocument.TomDocument.Selection.End = textRange.Start + 2;
+			object bmp = new Bitmap(file);
+			System.Windows.Forms.IDataObject holdData = System.Windows.Forms.Clipboard.GetDataObject();
+			object oldData = holdData.GetData(bmp.GetType());
+			Clipboard.SetDataObject(bmp, false);
+			bool pasteSuccess = false;
+			try
+			{
+				rtfDocument.TomDocument.Selection.Paste(ref bmp,0);
+				pasteSuccess = true;	
+			}
+			catch(System.Exception) 
+			{
+			}
+			if (! pasteSuccess)
+			{
+				SendMessage(rtfDocument.rtfHWND, RtfArea.WM_PASTE, 0, 0);
+			}
+
+			if (oldData!=null)
+				System.Windows.Forms.Clipboard.SetDataObject(oldData);
+			if (setFree)
+				rtfDocument.FreeNestedArea(this);
+		}
+		#endregion Public Methods
+
+		#region Public Properties
+		public override AreaType Type
+		{
+			get {return AreaType.Bitmap; }
+		}
+
+		#endregion Public Properties
+
+		#region Delegates
+		private delegate void SetBitmapCallback(string file);
+		#endregion Delegates
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace FendaVik
+{
+    public class EOSEventArgs : EventArgs
+    {
+        public EOSEventArgs()
+        {
+        }
+    }
+}

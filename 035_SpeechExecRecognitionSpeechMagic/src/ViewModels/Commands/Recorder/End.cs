@@ -1,0 +1,20 @@
+namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
+{
+    using Zentevik.GALNENIA.SpeechExec;
+    using SpeechExec.Recognition.UI.Common.Enums;
+
+    [ImplementCommand(Command.EditEnd)]
+    internal class End : RecorderCommandBase
+    {        
+        public End(SpeechMagicRecorderVM parentVM)
+            : base(parentVM)
+        {
+            Trace.LogEnter(nameof(End), nameof(End));
+        }
+
+        protected override void PerformExecution()
+        {
+            Trace.LogEnter(nameof(End), nameof(this.PerformExecution));
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
+{
+    using Zentevik.GALNENIA.SpeechExec;
+    using SpeechExec.Recognition.Common.Enums;
+    using SpeechExec.Recognition.UI.Common.Attributes;
+    using SpeechExec.Recognition.UI.Common.Enums;
+
+
+    [OnlyAvailableFor(EditorType.DictationRecorder)]
+    internal abstract class RecorderCommandBase : CommandBase
+    {
+        public RecorderCommandBase(SpeechMagicRecorderVM parentVM)
+            : base(parentVM)
+        {
+            Trace.LogEnter(nameof(RecorderCommandBase), nameof(RecorderCommandBase));
+        }
+
+        protected SpeechMagicRecorderVM RecorderVM
+        {
+            get
+            {
+                return this.ParentVM as SpeechMagicRecorderVM;
+            }
+        }
+
+        public override bool IsEnabled
+        {
+            get
+            {
+                if (!this.RecorderVM.IsCommandProcessingEnabled)
+                {
+                    return false;
+                }
+
+                RecognitionState state = this.RecorderVM.State;
+                switch (state)
+                {
+                    case RecognitionState.Microphone:
+                    case RecognitionState.FailoverMicrophone:
+                    case RecognitionState.DirectShowMicrophone:
+                    case RecognitionState.MediaPlayer:
+                        switch (this.Id)
+                        {
+                            case Command.EditHome:
+                            case Command.EditEnd:
+                            case Command.AudioSetup:
+                            case Command.SpeechAccuracyTrainer:
+                                return false;
+
+                            default:
+                                return true;
+                        }
+
+                    case RecognitionState.StartingUp:
+                        return false;
+
+                    case RecognitionState.Off:
+                    case RecognitionState.MediaFile:
+                    case RecognitionState.Repaired:
+                        return true;
+
+                    default:
+                        return false;
+                }
+            }
+        }
+    }
+}

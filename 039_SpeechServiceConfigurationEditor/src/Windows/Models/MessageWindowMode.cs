@@ -1,0 +1,9 @@
+namespace SpeechServiceConfigurationEditor.Impl.Windows.Models
+{
+    public enum MessageWindowMode
+    {
+        Error,
+        Info,
+        Warning
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows;
+
+namespace SpeechServiceConfigurationEditor.Impl.Windows
+{
+    public enum SimpleMessageWindowButtons
+    {
+        OnlyOkButton,
+        PositiveAndNegativeButtons
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows;
+
+namespace SpeechServiceConfigurationEditor.Impl.Windows
+{
+    public enum SpeechLiveAccountWindowMode
+    {
+        AddNew,
+        EditExisting
+    }
+}
