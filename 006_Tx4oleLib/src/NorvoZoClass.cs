@@ -9,7 +9,7 @@ namespace Tx4oleLib
     [ComSourceInterfaces(typeof(_DTX4OLEEvents))]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class NorvoZoClass : _DTX4OLE, NorvoZo, _DTX4OLEEvents_Event
+    public partial class NorvoZoClass : _DTX4OLE, NorvoZo, _DTX4OLEEvents_Event
     {
         [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();

@@ -9,7 +9,7 @@ namespace Tx4oleLib
     [ComSourceInterfaces("Tx4oleLib._DTXBBAREvents\0\0")]
     [Guid("AB949AC9-EC97-11D9-9E2B-004005A9ABD2")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class TXButtonBarClass : _DTXBBAR, TXButtonBar, _DTXBBAREvents_Event
+    public partial class TXButtonBarClass : _DTXBBAR, TXButtonBar, _DTXBBAREvents_Event
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]

@@ -9,7 +9,7 @@ namespace Tx4oleLib
     [TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("Tx4oleLib._DTXRULEREvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class TXRulerClass : _DTXRULER, TXRuler, _DTXRULEREvents_Event
+    public partial class TXRulerClass : _DTXRULER, TXRuler, _DTXRULEREvents_Event
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]

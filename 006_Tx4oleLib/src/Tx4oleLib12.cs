@@ -1,50 +1,38 @@
 namespace Tx4oleLib {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ClickEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_DblClickEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_HScrollEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_VScrollEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_PosChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_MoveEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_SizeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_KeyPressEventHandler(ref short KeyAscii);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -322,114 +310,86 @@ namespace Tx4oleLib {
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldChangedEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldClickedEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldCreatedEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldDblClickedEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldDeletedEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldSetCursorEventHandler(short FieldId, ref short MousePointer);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ErrorEventHandler(short Number, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Description, int Scode, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HelpFile, int HelpContext, ref bool CancelDisplay);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ConnectToolsEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_AutoLinkEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldEnteredEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldLeftEventHandler(short FieldId);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_HExpandEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_VExpandEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ZoomedEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_CharFormatChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_PageFormatChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ParagraphChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_ParagraphFormatChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_CaretOutEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_CaretOutLeftEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_CaretOutTopEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_CaretOutRightEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_CaretOutBottomEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_AutoScrollEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_KeyStateChangeEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_HeaderFooterActivatedEventHandler(short HeaderFooter);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_HeaderFooterDeactivatedEventHandler(short HeaderFooter);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void _DTX4OLEEvents_FieldLinkClickedEventHandler(short FieldId, short FieldType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string TypeData);
 }

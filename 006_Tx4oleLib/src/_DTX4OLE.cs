@@ -11,7 +11,7 @@ namespace Tx4oleLib {
     [TypeLibType(((short)(4112)))]
     [Guid("AB949AC7-EC97-11D9-9E2B-004005A9ABD2")]
     [InterfaceType(((short)(2)))]
-    public interface _DTX4OLE {
+    public partial interface _DTX4OLE {
         
         [DispId(-550)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

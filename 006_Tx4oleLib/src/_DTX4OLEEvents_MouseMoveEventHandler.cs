@@ -6,7 +6,6 @@ namespace Tx4oleLib {
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_MouseMoveEventHandler(Int16 Button, Int16 Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] Int32 X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] Int32 Y);
 

@@ -6,7 +6,6 @@ namespace Tx4oleLib {
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_ObjectPrintEventHandler(Int16 ObjectId, Int32 Device, Int32 Left, Int32 Top, Int32 Right, Int32 Bottom, ref Boolean Processed);
 

@@ -6,7 +6,6 @@ namespace Tx4oleLib {
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_ObjectSetZoomEventHandler(Int16 ObjectId, Int16 ZoomFactor, ref Boolean Processed);
 

@@ -5,7 +5,6 @@ namespace Tx4oleLib {
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_ObjectSizedEventHandler(Int16 ObjectId);
 

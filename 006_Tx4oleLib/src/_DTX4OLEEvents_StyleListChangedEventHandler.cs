@@ -4,7 +4,6 @@
 namespace Tx4oleLib {
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_StyleListChangedEventHandler();
 

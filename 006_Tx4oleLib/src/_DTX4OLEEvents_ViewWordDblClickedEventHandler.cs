@@ -6,7 +6,6 @@ namespace Tx4oleLib {
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_ViewWordDblClickedEventHandler([MarshalAs(UnmanagedType.BStr)] ref String SelectedText);
 

@@ -6,7 +6,6 @@ namespace Tx4oleLib {
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTX4OLEEvents_XMLNotWellFormedEventHandler(Int32 FilePos, Int32 LineNumber, Int32 LinePos, Int32 Scode, [MarshalAs(UnmanagedType.BStr)] ref String Description, [MarshalAs(UnmanagedType.BStr)] String URL, ref Boolean CancelDisplay);
 

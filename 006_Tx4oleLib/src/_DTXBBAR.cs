@@ -8,7 +8,7 @@ namespace Tx4oleLib {
     using System.Runtime.CompilerServices;
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("AB949ACB-EC97-11D9-9E2B-004005A9ABD2"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
-    public interface _DTXBBAR {
+    public partial interface _DTXBBAR {
         [DispId(unchecked((int)0xfffffdd8)), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
     }

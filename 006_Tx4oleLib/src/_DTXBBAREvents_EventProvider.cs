@@ -236,11 +236,11 @@ namespace Tx4oleLib {
    
 
         /// <summary>
-        /// Calls Finalize directly, then tells the garbage collector not to run the finalizer again
-        /// for this object.
+        /// Calls Finalize through reflection (C# allows no direct call), then tells the garbage
+        /// collector not to run the finalizer again for this object.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

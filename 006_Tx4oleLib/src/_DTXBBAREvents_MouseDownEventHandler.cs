@@ -7,7 +7,6 @@ namespace Tx4oleLib {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DTXBBAREvents_MouseDownEventHandler(Int16 Button, Int16 Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] Int32 X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] Int32 Y);
 

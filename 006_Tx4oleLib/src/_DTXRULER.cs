@@ -8,7 +8,7 @@ namespace Tx4oleLib {
     using System.Runtime.CompilerServices;
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(4112), Guid("AB949ACF-EC97-11D9-9E2B-004005A9ABD2")]
-    public interface _DTXRULER {
+    public partial interface _DTXRULER {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(unchecked((int)0xfffffdd8))]
         void AboutBox();

@@ -8,7 +8,7 @@ namespace Interop.TOC
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("4CB3EBBD-FF93-4901-A92F-2FED2664F970")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    public class TocClass : _DToc, Toc, _DTocEvents_Event
+    public partial class TocClass : _DToc, Toc, _DTocEvents_Event
     {
         #region Methods
 

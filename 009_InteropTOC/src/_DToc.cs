@@ -5,7 +5,7 @@ namespace Interop.TOC
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("C954BDCC-1A84-4F92-96E8-594BFA3E99A8"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
-    public interface _DToc
+    public partial interface _DToc
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x20)]
         bool TerSetMarginEx(int sect, int left, int right, int top, int bottom, int HeaderY, int FooterY, int refresh);

@@ -71,63 +71,63 @@ namespace Interop.TOC
         [DispId(12)]
         void ControlCreated();
     }
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_ActionEventHandler(int ActionType, int ActionId);
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_ClickEventHandler();
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_ControlCreatedEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_DblClickEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_HtmlEventHandler(int message, int wParam, int lParam);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_HyperTextEventHandler([MarshalAs(UnmanagedType.BStr)] ref string HText, [MarshalAs(UnmanagedType.BStr)] ref string HCode);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_KeyPressEventHandler(ref short KeyAscii);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_ModifiedEventHandler();
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_PageSizeChangingEventHandler(ref int NewPageSize);
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_PreprocessEventHandler(int ActionType, int ActionId);
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_TextBeforeDropEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_TextDragEventHandler();
 
-[ComVisible(false), TypeLibType(TypeLibTypeFlags.FRestricted), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_TextDropEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_UpdateStatusbarEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FRestricted), ComVisible(false), ]
+[ComVisible(false), ]
 public delegate void _DTocEvents_UpdateToolbarEventHandler();
 }

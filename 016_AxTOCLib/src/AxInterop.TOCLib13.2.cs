@@ -7,12 +7,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.l += value;
+    this.onUpdateStatusbar += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.l -= value;
+    this.onUpdateStatusbar -= value;
    }
   }
   
@@ -21,12 +21,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.m += value;
+    this.onUpdateToolbar += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.m -= value;
+    this.onUpdateToolbar -= value;
    }
   }
   
@@ -35,12 +35,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.n += value;
+    this.onModified += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.n -= value;
+    this.onModified -= value;
    }
   }
   
@@ -49,12 +49,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.o += value;
+    this.onHtml += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.o -= value;
+    this.onHtml -= value;
    }
   }
   
@@ -63,12 +63,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.p += value;
+    this.onHyperText += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.p -= value;
+    this.onHyperText -= value;
    }
   }
   
@@ -77,12 +77,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.q += value;
+    this.onKeyUp += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.q -= value;
+    this.onKeyUp -= value;
    }
   }
   
@@ -91,12 +91,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.r += value;
+    this.onKeyPress += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.r -= value;
+    this.onKeyPress -= value;
    }
   }
   
@@ -105,12 +105,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.s += value;
+    this.onKeyDown += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.s -= value;
+    this.onKeyDown -= value;
    }
   }
   
@@ -119,12 +119,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.t += value;
+    this.onDblClick += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.t -= value;
+    this.onDblClick -= value;
    }
   }
   
@@ -133,12 +133,12 @@ namespace AxTOCLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    add
    {
-    this.u += value;
+    this.onClick += value;
    }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
    remove
    {
-    this.u -= value;
+    this.onClick -= value;
    }
   }
   

@@ -317,161 +317,161 @@ namespace AxTOCLib
 
         internal void RaiseOnControlCreated(object sender,System.EventArgs e)
         {
-            if (a != null)
+            if (onControlCreated != null)
             {
-                a(sender,e);
+                onControlCreated(sender,e);
             }
         }
 
         internal void RaiseOnPageSizeChanging(object sender,_DTocEvents_PageSizeChangingEvent e)
         {
-            if (b != null)
+            if (onPageSizeChanging != null)
             {
-                b(sender,e);
+                onPageSizeChanging(sender,e);
             }
         }
 
         internal void RaiseOnTextBeforeDrop(object sender,System.EventArgs e)
         {
-            if (c != null)
+            if (onTextBeforeDrop != null)
             {
-                c(sender,e);
+                onTextBeforeDrop(sender,e);
             }
         }
 
         internal void RaiseOnTextDrag(object sender,System.EventArgs e)
         {
-            if (d != null)
+            if (onTextDrag != null)
             {
-                d(sender,e);
+                onTextDrag(sender,e);
             }
         }
 
         internal void RaiseOnTextDrop(object sender,System.EventArgs e)
         {
-            if (f != null)
+            if (onTextDrop != null)
             {
-                f(sender,e);
+                onTextDrop(sender,e);
             }
         }
 
         internal void RaiseOnPreprocess(object sender,_DTocEvents_PreprocessEvent e)
         {
-            if (g != null)
+            if (onPreprocess != null)
             {
-                g(sender,e);
+                onPreprocess(sender,e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender,_DTocEvents_MouseMoveEvent e)
         {
-            if (h != null)
+            if (onMouseMove != null)
             {
-                h(sender,e);
+                onMouseMove(sender,e);
             }
         }
 
         internal void RaiseOnAction(object sender,_DTocEvents_ActionEvent e)
         {
-            if (i != null)
+            if (onAction != null)
             {
-                i(sender,e);
+                onAction(sender,e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender,_DTocEvents_MouseDownEvent e)
         {
-            if (j != null)
+            if (onMouseDown != null)
             {
-                j(sender,e);
+                onMouseDown(sender,e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender,_DTocEvents_MouseUpEvent e)
         {
-            if (k != null)
+            if (onMouseUp != null)
             {
-                k(sender,e);
+                onMouseUp(sender,e);
             }
         }
 
         internal void RaiseOnUpdateStatusbar(object sender,System.EventArgs e)
         {
-            if (l != null)
+            if (onUpdateStatusbar != null)
             {
-                l(sender,e);
+                onUpdateStatusbar(sender,e);
             }
         }
 
         internal void RaiseOnUpdateToolbar(object sender,System.EventArgs e)
         {
-            if (m != null)
+            if (onUpdateToolbar != null)
             {
-                m(sender,e);
+                onUpdateToolbar(sender,e);
             }
         }
 
         internal void RaiseOnModified(object sender,System.EventArgs e)
         {
-            if (n != null)
+            if (onModified != null)
             {
-                n(sender,e);
+                onModified(sender,e);
             }
         }
 
         internal void RaiseOnHtml(object sender,_DTocEvents_HtmlEvent e)
         {
-            if (o != null)
+            if (onHtml != null)
             {
-                o(sender,e);
+                onHtml(sender,e);
             }
         }
 
         internal void RaiseOnHyperText(object sender,_DTocEvents_HyperTextEvent e)
         {
-            if (p != null)
+            if (onHyperText != null)
             {
-                p(sender,e);
+                onHyperText(sender,e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender,_DTocEvents_KeyUpEvent e)
         {
-            if (q != null)
+            if (onKeyUp != null)
             {
-                q(sender,e);
+                onKeyUp(sender,e);
             }
         }
 
         internal void RaiseOnKeyPressEvent(object sender,_DTocEvents_KeyPressEvent e)
         {
-            if (r != null)
+            if (onKeyPress != null)
             {
-                r(sender,e);
+                onKeyPress(sender,e);
             }
         }
 
         internal void RaiseOnKeyDownEvent(object sender,_DTocEvents_KeyDownEvent e)
         {
-            if (s != null)
+            if (onKeyDown != null)
             {
-                s(sender,e);
+                onKeyDown(sender,e);
             }
         }
 
         internal void RaiseOnDblClick(object sender,System.EventArgs e)
         {
-            if (t != null)
+            if (onDblClick != null)
             {
-                t(sender,e);
+                onDblClick(sender,e);
             }
         }
 
         internal void RaiseOnClickEvent(object sender,System.EventArgs e)
         {
-            if (u != null)
+            if (onClick != null)
             {
-                u(sender,e);
+                onClick(sender,e);
             }
         }
         #endregion

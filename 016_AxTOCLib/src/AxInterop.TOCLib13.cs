@@ -33,6 +33,11 @@ namespace AxTOCLib
         private _DTocEvents_KeyDownEventHandler onKeyDown;
         private EventHandler onMarkerChanged;
         private EventHandler onIntensiveProcess;
+        private EventHandler onUpdateStatusbar;
+        private EventHandler onUpdateToolbar;
+        private EventHandler onModified;
+        private EventHandler onDblClick;
+        private EventHandler onClick;
 
         public event EventHandler ControlCreated
         {

@@ -86,7 +86,7 @@ namespace FileTransferCtl
 	}
 
 	[ComImport, Guid("7682472C-0D6F-4D9B-A262-5739C0AD3879"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComSourceInterfaces(typeof(_IFileTransferEvents))]
-	public class FileTransferClass : IFileTransfer, FileTransfer, _IFileTransferEvents_Event
+	public partial class FileTransferClass : IFileTransfer, FileTransfer, _IFileTransferEvents_Event
 	{
 
 		[DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

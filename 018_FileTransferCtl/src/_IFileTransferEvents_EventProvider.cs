@@ -271,7 +271,7 @@ namespace FileTransferCtl
 		public void Dispose()
 		{
 			// GC.SuppressFinalize then keeps the runtime from finalizing this instance again.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Tx4oleLib
 {
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class _DTX4OLEEvents_SinkHelper : _DTX4OLEEvents
+    public sealed partial class _DTX4OLEEvents_SinkHelper : _DTX4OLEEvents
     {
         public _DTX4OLEEvents_XMLInvalidEventHandler m_XMLInvalidDelegate = null;
         public _DTX4OLEEvents_XMLNotWellFormedEventHandler m_XMLNotWellFormedDelegate = null;

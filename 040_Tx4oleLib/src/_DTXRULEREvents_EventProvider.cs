@@ -13,7 +13,7 @@ namespace Tx4oleLib {
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     [TypeLibType(TypeLibTypeFlags.FRestricted)]
-    internal sealed class _DTXRULEREvents_EventProvider : System.IDisposable {
+    internal sealed class _DTXRULEREvents_EventProvider : _DTXRULEREvents_Event, System.IDisposable {
         
         /// <summary>
         /// Holds one sink helper per subscribed handler across all three events, each carrying the

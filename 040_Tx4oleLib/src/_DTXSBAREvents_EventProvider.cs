@@ -12,7 +12,7 @@ namespace Tx4oleLib {
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     [TypeLibType(TypeLibTypeFlags.FRestricted)]
-    internal sealed class _DTXSBAREvents_EventProvider : System.IDisposable {
+    internal sealed class _DTXSBAREvents_EventProvider : _DTXSBAREvents_Event, System.IDisposable {
         
         /// <summary>
         /// Shared by all three events. A helper sets only the delegate field of the event it was

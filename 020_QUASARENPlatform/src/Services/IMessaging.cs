@@ -25,7 +25,7 @@ namespace QUASAREN.Platform.Services
 		[OperationContract] 
 		[Description("Retrieves a collection of messages for the calling user.")]
 		[WebGet(UriTemplate="Messages?acked={acked}&skip={skip}&take={take}")]
-		List<Message> GetMessages(
+		List<Objects.Message> GetMessages(
 			int acked,
 			int skip,
 			int take);

@@ -52,7 +52,7 @@ namespace QUASAREN.Platform.Services
 		[OperationContract] 
 		[Description("Returns the SMTP settings.")]
 		[WebGet(UriTemplate="SMTPSettings")]
-		SecureSettings.SMTPSettings GetSMTPSettings();
+		Platform.SecureSettings.SMTPSettings GetSMTPSettings();
 
 		/// <summary>
 		/// SMTPSettingsDto is read from the request body, and a string comes back.

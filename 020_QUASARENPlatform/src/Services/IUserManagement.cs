@@ -305,12 +305,12 @@ namespace QUASAREN.Platform.Services
         [Description("Retrieve the list of all visible licenses for an organization.")]
         [WebGet(UriTemplate = "Licenses?organizationUID={organizationUID}&skip={skip}&take={take}")]
         [OperationContract]
-        List<License> GetLicenses(int organizationUID, int skip, int take);
+        List<Objects.License> GetLicenses(int organizationUID, int skip, int take);
 
         [Description("Retrieve the license by UID.")]
         [WebGet(UriTemplate = "Licenses/{LicenseUID}")]
         [OperationContract]
-        License GetLicense(string LicenseUID);
+        Objects.License GetLicense(string LicenseUID);
 
         [Description("Delete a license.")]
         [WebInvoke(Method = "DELETE", UriTemplate = "Licenses/{LicenseUID}")]

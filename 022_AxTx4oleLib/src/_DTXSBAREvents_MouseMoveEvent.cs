@@ -1,0 +1,24 @@
+/*
+ * Same four fields as the status bar's mouse-down arguments, used for MouseMoveEvent.
+ */
+namespace AxTx4oleLib
+{
+    public class _DTXSBAREvents_MouseMoveEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DTXSBAREvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+}
