@@ -1,5 +1,5 @@
 using System.Drawing;
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Trace = Zentevik.GALNENIA.SpeechExec.Trace;
 
 namespace SpeechExec.Recognition.SpeechMagic.UI.Helpers
 {

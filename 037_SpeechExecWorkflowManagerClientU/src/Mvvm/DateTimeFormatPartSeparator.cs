@@ -1,4 +1,3 @@
-using Zentevik.GALNENIA.SpeechExec.Trace;
 
 namespace SpeechExec.WorkflowManager.Client.UI.Mvvm
 {

@@ -1,5 +1,4 @@
 using Zentevik.GALNENIA.SpeechExec.Core;
-using Zentevik.GALNENIA.SpeechExec.Trace;
 using SpeechExec.WorkflowManager.Client.UI.Helpers;
 
 namespace SpeechExec.WorkflowManager.Client.UI.Mvvm

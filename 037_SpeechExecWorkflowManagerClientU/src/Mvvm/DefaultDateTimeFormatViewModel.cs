@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SpeechExec.WorkflowManager.Client.UI.Properties;
 using Zentevik.GALNENIA.SpeechExec.Core;
-using Zentevik.GALNENIA.SpeechExec.Trace;
 using SpeechExec.WorkflowManager.Client.UI.Helpers;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;
 using SpExec.Core.UI.Wpf.Windows;

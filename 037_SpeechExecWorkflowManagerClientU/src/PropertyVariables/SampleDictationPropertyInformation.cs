@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zentevik.GALNENIA.SpeechExec.DictController;
 using Zentevik.GALNENIA.SpeechExec.DictController.Exceptions;
-using Zentevik.GALNENIA.SpeechExec.Trace;
 
 namespace SpeechExec.WorkflowManager.Client.UI.PropertyVariables
 {

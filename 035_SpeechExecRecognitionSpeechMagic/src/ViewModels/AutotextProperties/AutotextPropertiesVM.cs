@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using Zentevik.GALNENIA.SpeechExec.Core;
 using Zentevik.GALNENIA.SpeechExec.Core.Threading;
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Trace = Zentevik.GALNENIA.SpeechExec.Trace;
 using SpeechExec.Recognition.Common.Data.SpeechMagic;
 using SpeechExec.Recognition.Common.Interfaces.SpeechMagic;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;

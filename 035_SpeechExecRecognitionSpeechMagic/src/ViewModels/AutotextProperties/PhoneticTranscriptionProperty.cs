@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Trace = Zentevik.GALNENIA.SpeechExec.Trace;
 using SpeechExec.Recognition.Common.Data.SpeechMagic;
 using SpeechExec.Recognition.SpeechMagic.UI.Properties;
 using SpExec.Property.DataTypes;

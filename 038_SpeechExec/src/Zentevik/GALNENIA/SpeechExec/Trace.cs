@@ -8,6 +8,7 @@
  */
 using System;
 using System.Diagnostics.CodeAnalysis;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Zentevik.GALNENIA.SpeechExec.Internal.ExceptionManagement;
@@ -410,6 +411,36 @@ namespace Zentevik.GALNENIA.SpeechExec
                 innerLogStartupInfo();
 
                 ModuleLogger.Debug(ClassName + "." + functionName + "()");
+            }
+        }
+
+        /// <summary>
+        /// Shortcut to trace the calling method's start, the class and method taken from the caller's stack frame:
+        /// with no arguments, with ready-made parameter text, with a format and its arguments
+        /// (LogEnter("{0}, {1}", id, isEnabled)), or with the parameter values themselves.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void LogEnter(params object[] args)
+        {
+            if (ModuleLogger != null && ModuleLogger.IsDebugEnabled)
+            {
+                //To log startup info into each logfile once
+                innerLogStartupInfo();
+
+                MethodBase caller = new System.Diagnostics.StackFrame(1).GetMethod();
+                string loggedParameterInfo = "";
+                try
+                {
+                    loggedParameterInfo = args.Length > 1 && args[0] is string format
+                        ? string.Format(format, args.Skip(1).ToArray())
+                        : string.Join(", ", args);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e.ToString());
+                }
+
+                ModuleLogger.Debug(caller.DeclaringType.Name + "." + caller.Name + "(" + loggedParameterInfo + ")");
             }
         }
 
