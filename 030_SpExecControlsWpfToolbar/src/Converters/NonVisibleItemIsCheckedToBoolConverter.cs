@@ -1,6 +1,6 @@
 /*
  * Converts in both directions between a bound value and a bool for an item's checked state.
- * Convert ignores its input, and ConvertBack negates the incoming bool.
+ * Both directions negate the incoming bool.
  */
 using System;
 using System.Globalization;
@@ -15,8 +15,7 @@ namespace SpExec.Controls.Wpf.Toolbar.Converters
         {
             Trace.LogEnter("NonVisibleItemIsCheckedToBoolConverter", "Convert");
 
-            // This always reports unchecked, whatever value is bound.
-            return false;
+            return !(bool)value;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -5,10 +5,9 @@ using System.Linq;
 using System.Resources;
 using Zentevik.GALNENIA.SpeechExec.Core;
 using Zentevik.GALNENIA.SpeechExec.Core.Extensions;
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Log = Zentevik.GALNENIA.SpeechExec.Trace;
 using SpExec.Common.Environment;
 using SpExec.Common.Tools;
-using SpExec.Core.UI.Wpf.Marshalling;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;
 using SpExec.Functionality.Main;
 using SpExec.Functionality.Main.ToolbarXml;
@@ -175,7 +174,7 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
             Log.LogEnter("{0}, {1}, {2}", isDpmConnected, isSpeechMikeConnected, isFootControlConnected);
             //DPM
             //ShowHideDpmDevicePanel
-            if (ApplicationInfo.I.Level != ApplicationLevel.ProSoftware || ApplicationInfo.I.Role == Role.Author)
+            if (ApplicationInfo.I.Level != ApplicationLevel.Pro || ApplicationInfo.I.Role == Role.Author)
             {
                 SetFunctionalityVisibility(MainFunctionality.ShowHideDpmDevicePanel, isDpmConnected);
                 SetFunctionalityVisibility(MainFunctionality.ShowHideSkypeOutPanel, isDpmConnected);
@@ -185,7 +184,7 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
             }
 
             //Speech Mike
-            if (ApplicationInfo.I.Level != ApplicationLevel.ProSoftware && ApplicationInfo.I.Role == Role.Author)
+            if (ApplicationInfo.I.Level != ApplicationLevel.Pro && ApplicationInfo.I.Role == Role.Author)
             {
                 SetFunctionalityVisibility(MainFunctionality.ShowHideSpeechMikePanel, isSpeechMikeConnected);
 
@@ -194,7 +193,7 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
 
             //Foot Control
             //ShowHideFootControlPanel
-            if (ApplicationInfo.I.Level != ApplicationLevel.ProSoftware || ApplicationInfo.I.Role == Role.Typist)
+            if (ApplicationInfo.I.Level != ApplicationLevel.Pro || ApplicationInfo.I.Role == Role.Transcriptionist)
             {
                 SetFunctionalityVisibility(MainFunctionality.ShowHideFootControlPanel, isFootControlConnected);
 
@@ -202,14 +201,14 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
             }
 
             //Save & Download
-            if (ApplicationInfo.I.Level != ApplicationLevel.ProSoftware)
+            if (ApplicationInfo.I.Level != ApplicationLevel.Pro)
             {
                 SetFunctionalityVisibility(MainFunctionality.SaveAndDownload, false);
                 _toolContainer[MainFunctionality.SaveAndDownload].IsCustomizable = false;
             }
 
             // Speech One
-            if (ApplicationInfo.I.Level != ApplicationLevel.ProSoftware && ApplicationInfo.I.Role == Role.Author)
+            if (ApplicationInfo.I.Level != ApplicationLevel.Pro && ApplicationInfo.I.Role == Role.Author)
             {
                 SetFunctionalityVisibility(MainFunctionality.ShowHideSpeechOnePanel, isSpeechOneConnected);
 
@@ -286,7 +285,7 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
                     {
                         x.Tools.ForEach(y =>
                             {   
-                                userSetVisibilities.Add((MainFunctionality)y.ID, y.IsVisible);
+                                userSetVisibilities[(MainFunctionality)y.ID] = y.IsVisible;
                             });
                     });
                 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using Zentevik.GALNENIA.SpeechExec.AudioManager;
 using Zentevik.GALNENIA.SpeechExec.AudioManager.Enums;
 using Zentevik.GALNENIA.SpeechExec.Core.Interfaces;
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Log = Zentevik.GALNENIA.SpeechExec.Trace;
 using SpExec.Common.Environment;
 using SpExec.Common.Tools;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;
@@ -77,33 +77,33 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
                     {
                         case MainFunctionality.ShowHideDpmDevicePanel:
                         case MainFunctionality.ShowHideSkypeOutPanel:
-                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.ProSoftware)
+                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.Pro)
                                            || (ApplicationInfo.I.Role == Role.Author)) && 
                                              (!IsInAdminMode) && 
                                              (SpeechMikeManager.I.GetNumberOfDpmDevices(false) > 0);
                             break;
 
                         case MainFunctionality.ShowHideFootControlPanel:
-                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.ProSoftware) || 
-                                              (ApplicationInfo.I.Role == Role.Typist)) && 
+                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.Pro) || 
+                                              (ApplicationInfo.I.Role == Role.Transcriptionist)) && 
                                              (!IsInAdminMode) && 
                                              (SpeechMikeManager.I.GetNumberOfDevices(SpeechMikeDeviceType.Footswitch) > 0);
                             break;
 
                         case MainFunctionality.ShowHideSpeechMikePanel:
-                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.ProSoftware)
+                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.Pro)
                                           && (ApplicationInfo.I.Role == Role.Author))
                                           && (!IsInAdminMode) && 
                                              (SpeechMikeManager.I.GetNumberOfDevices(SpeechMikeDeviceType.All) > 0);                            
                             break;
 
                         case MainFunctionality.SaveAndDownload:
-                            item.IsVisible = (ApplicationInfo.I.Level != ApplicationLevel.ProSoftware) && 
+                            item.IsVisible = (ApplicationInfo.I.Level != ApplicationLevel.Pro) && 
                                              !IsInAdminMode;
                             break;
                             
                         case MainFunctionality.ShowHideSpeechOnePanel:
-                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.ProSoftware)
+                            item.IsVisible = ((ApplicationInfo.I.Level != ApplicationLevel.Pro)
                                               && (ApplicationInfo.I.Role == Role.Author))
                                               && (!IsInAdminMode) && 
                                              (SpeechMikeManager.I.GetNumberOfDevices(SpeechMikeDeviceType.SpeechOne) > 0);                            

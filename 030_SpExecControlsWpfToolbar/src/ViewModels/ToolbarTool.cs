@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Log = Zentevik.GALNENIA.SpeechExec.Trace;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;
 using SpExec.Common.Tools;
 

@@ -1,4 +1,4 @@
-using Zentevik.GALNENIA.SpeechExec.Trace;
+using Log = Zentevik.GALNENIA.SpeechExec.Trace;
 using SpExec.Common.Tools;
 
 namespace SpExec.Controls.Wpf.Toolbar.ViewModels
