@@ -10,7 +10,6 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
     public class TemporaryHideableTool : ToolbarTool
     {
         private static readonly PropertyChangedEventArgs _IsHiddenTemporaryChangedArgs = CreateArgs<TemporaryHideableTool>(o => o.IsHiddenTemporary);
-        private static readonly PropertyChangedEventArgs _IsReallyVisibleChangedArgs = CreateArgs<TemporaryHideableTool>(o => o.IsReallyVisible);
 
         private bool _isHiddenTemporary;
 
@@ -28,7 +27,6 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
                 {
                     _isHiddenTemporary = value;
                     RaisePropertyChanged(_IsHiddenTemporaryChangedArgs);
-                    RaisePropertyChanged(_IsReallyVisibleChangedArgs);
                 }
             }
         }
