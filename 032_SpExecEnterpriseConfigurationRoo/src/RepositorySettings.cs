@@ -203,7 +203,7 @@ namespace SpExec.Enterprise.ConfigurationRoot
                 }
             }
 
-            return String.Join(";", uiIndividualServers.ToArray());
+            return String.Join(";", validServers.ToArray());
         }
 
         private String GetValidServerString(String uiServerString)
