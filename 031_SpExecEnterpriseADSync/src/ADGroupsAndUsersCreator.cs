@@ -72,13 +72,13 @@ namespace SpExec.Enterprise.ADSync
 					if (allGroupNames == null) allGroupNames = GetNamesListFromADGroupItemsCollection(adGroupItems);
 					string name = GetOtherNameForTransRoleOfGroup(adGroupItem.GroupItem.Name, allGroupNames);
 
-					ADGroupItem newADItem = new ADGroupItem(new GroupItem(lastAddedTransGroupId--, name, UserRole.Trans), new List<UserInformation>());
+					ADGroupItem newADItem = new ADGroupItem(new GroupItem(lastAddedTransGroupId--, name, UserRole.Transcriptionist), new List<UserInformation>());
 					newAdGroupItems.Add(newADItem);
 
 					DisperseMembersBetweenAuthorAndTransGroups(new List<UserInformation>(adGroupItem.Members), adGroupItem, newADItem);
 
 					adGroupItem.GroupItem.Role = UserRole.Author;
-					newADItem.GroupItem.Role = UserRole.Trans;
+					newADItem.GroupItem.Role = UserRole.Transcriptionist;
 
 					allGroupNames.Add(name);
 				}
@@ -125,7 +125,7 @@ namespace SpExec.Enterprise.ADSync
 						if (!result[0][item.GroupItem.Name].Contains(mbr.Name)) result[0][item.GroupItem.Name].Add(mbr.Name);
 					}
 				}
-				if (item.GroupItem.Role == UserRole.Trans)
+				if (item.GroupItem.Role == UserRole.Transcriptionist)
 				{
 					if (!result[1].ContainsKey(item.GroupItem.Name)) result[1][item.GroupItem.Name] = new List<string>();
 					foreach (UserInformation mbr in item.Members)
@@ -201,7 +201,7 @@ namespace SpExec.Enterprise.ADSync
 				if (mbr == null) continue;
 
 				if (mbr.Role == UserRole.Author || mbr.Role == UserRole.Both) authorGroupItem.Members.Add(mbr);
-				if (mbr.Role == UserRole.Trans || mbr.Role == UserRole.Both) transGroupItem.Members.Add(mbr);
+				if (mbr.Role == UserRole.Transcriptionist || mbr.Role == UserRole.Both) transGroupItem.Members.Add(mbr);
 			}
 		}
 	}

@@ -500,7 +500,7 @@ namespace SpExec.Enterprise.ADSync
                                     case GroupRole.Author:
                                         whitelistedAuthorUsers[userName] = groupName;
                                         break;
-                                    case GroupRole.Transcriber:
+                                    case GroupRole.Transcriptionist:
                                         whitelistedTypistUsers[userName] = groupName;
                                         break;
                                     default:

@@ -147,7 +147,7 @@ namespace SpExec.Enterprise.ADSync
             var groupsList = new Dictionary<Storage.GroupRole, Dictionary<string, ADUser[]>>
             {
                 { Storage.GroupRole.Author, authorGroupsWithUsers },
-                { Storage.GroupRole.Transcriber, transGroupsWithUsers }
+                { Storage.GroupRole.Transcriptionist, transGroupsWithUsers }
             };
             SortedSet<string> usersInGroup = new SortedSet<string>();
             SortedSet<string> uniqueAdUsers = new SortedSet<string>();
