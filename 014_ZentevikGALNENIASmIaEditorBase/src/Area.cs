@@ -121,7 +121,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 				error = "Empty key.";
 				return false;
 			}
-            if (Regex.IsMatch(key, "\bsmia"))
+            if (Regex.IsMatch(key, @"\bsmia"))
             {
                 error = "'SmIa' is a reserved prefix";
                 return false;

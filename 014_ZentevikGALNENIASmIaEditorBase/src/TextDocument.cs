@@ -510,7 +510,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 		}
 
 		/// <summary>
-		/// converts a string into a hex-string
+		/// converts a string into a hex-string (2 digits a character, 'u' and 4 digits for one above 0xFF)
 		/// </summary>
 		/// <param name="text">input</param>
 		/// <returns>hex-string</returns>
@@ -518,7 +518,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 		{
 			string newStr = "";
 			foreach ( char c in text )
-				newStr += ((int)c).ToString("x").PadLeft(2,'0');
+				newStr += c > 0xFF ? "u" + ((int)c).ToString("x4") : ((int)c).ToString("x").PadLeft(2,'0');
 			return newStr;
 		}
 
@@ -532,6 +532,12 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			string newStr = "";
 			for ( int i = 0; i < text.Length-1; i+=2 )
 			{
+				if ( text[i] == 'u' )
+				{	// a character above 0xFF
+					newStr += (char)int.Parse( text.Substring(i+1,4), System.Globalization.NumberStyles.HexNumber );
+					i += 3;
+					continue;
+				}
 				char c = (char)int.Parse( text.Substring(i,2), System.Globalization.NumberStyles.HexNumber );
 				newStr += c;
 			}
@@ -2433,7 +2439,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			Zentevik.GALNENIA.SmIa.Editor.TextInterface.ISplitInfo		tpSplitInfo = null;
 			int														textOldLength = text.Length;
 			Zentevik.GALNENIA.SmIa.Editor.TextInterface.IDictationArea	pDicArea =  this.GetArea( id ) as Zentevik.GALNENIA.SmIa.Editor.TextInterface.IDictationArea;
-			string tmpStr = pDicArea.GetText( ref tpSplitInfo );
+			string tmpStr = pDicArea.GetText( out tpSplitInfo );
 
 			if ( tmpStr != null )
 			{
@@ -2676,7 +2682,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 				if( oArea.Type==Zentevik.GALNENIA.SmIa.Editor.TextInterface.AreaType.Dictation)
 				{
 					// collect area text from root area of (sub)dictation splits
-					areaAttribs.m_sText = ((Zentevik.GALNENIA.SmIa.Editor.TextInterface.IDictationArea)oArea).GetText(ref areaSplitInfo);
+					areaAttribs.m_sText = ((Zentevik.GALNENIA.SmIa.Editor.TextInterface.IDictationArea)oArea).GetText(out areaSplitInfo);
 					areaAttribs.m_iSelectFrom = ((Zentevik.GALNENIA.SmIa.Editor.TextInterface.IDictationArea)oArea).SelectionStart;
 					areaAttribs.m_iSelectTo = ((Zentevik.GALNENIA.SmIa.Editor.TextInterface.IDictationArea)oArea).SelectionEnd;
 
