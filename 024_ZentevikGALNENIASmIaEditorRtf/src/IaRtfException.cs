@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Zentevik.GALNENIA.SmIa.Common;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 
 namespace Zentevik.GALNENIA.SmIa.Editor.Rtf

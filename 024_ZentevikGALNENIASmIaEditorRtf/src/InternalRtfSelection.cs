@@ -1,3 +1,4 @@
+using Zentevik.GALNENIA.SmIa.Common;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 
 using Zentevik.GALNENIA.SmIa.Editor.Base;
+using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 
 namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 {

@@ -1,4 +1,5 @@
 using System;
+using Zentevik.GALNENIA.SmIa.Common;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 

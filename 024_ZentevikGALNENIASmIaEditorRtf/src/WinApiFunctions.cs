@@ -15,7 +15,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 		//
 		[System.Runtime.InteropServices.DllImport("User32.dll", 
 			 CharSet=System.Runtime.InteropServices.CharSet.Auto)]
-		public static extern Int32 SendMessage (IntPtr hWnd, Int32 message, IntPtr wParam, IntPtr lParam);
+		public static extern IntPtr SendMessage (IntPtr hWnd, Int32 message, IntPtr wParam, IntPtr lParam);
 
 		//
 		//   It's convenient to provide a C#-friendly prototype to the API call.
