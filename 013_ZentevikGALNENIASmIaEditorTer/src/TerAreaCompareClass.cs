@@ -1,7 +1,6 @@
 namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 {
 	using System.Collections;
-	using Zentevik.GALNENIA.SmIa.Editor.Txt;
 
 	internal sealed class TerAreaCompareClass : IComparer
 	{

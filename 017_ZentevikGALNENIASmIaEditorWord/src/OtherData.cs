@@ -1,5 +1,4 @@
 using System;
-using Zentevik.GALNENIA.SmIa.Interfaces;
 
 namespace Zentevik.GALNENIA.SmIa.Editor.Word
 {

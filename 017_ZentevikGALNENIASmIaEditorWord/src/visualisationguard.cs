@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Zentevik.GALNENIA.SmIa.Common;
-using Zentevik.GALNENIA.SmIa.Common.UI;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 using System.Runtime.CompilerServices;
