@@ -3,13 +3,11 @@ using System;
 namespace Zentevik.GALNENIA.SmIa.Common
 {
 	/// <summary>
-	/// Error of the IA text documents, with an optional error code.
+	/// Error of the IA text documents, by message or by error code.
 	/// </summary>
 	[Serializable]
 	public class IaException : ApplicationException
 	{
-		private readonly int errorCode;
-
 		public IaException()
 		{
 		}
@@ -17,7 +15,6 @@ namespace Zentevik.GALNENIA.SmIa.Common
 		public IaException(int errorCode)
 			: base("IA error " + errorCode)
 		{
-			this.errorCode = errorCode;
 		}
 
 		public IaException(string message)
@@ -26,15 +23,8 @@ namespace Zentevik.GALNENIA.SmIa.Common
 		}
 
 		public IaException(int errorCode, string message)
-			: base(message)
+			: base(string.Format("IA error {0}: {1}", errorCode, message))
 		{
-			this.errorCode = errorCode;
-		}
-
-		/// <summary>error code (0 if none was given)</summary>
-		public int ErrorCode
-		{
-			get { return errorCode; }
 		}
 	}
 }
