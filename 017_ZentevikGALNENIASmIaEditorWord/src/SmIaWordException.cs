@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
+using Zentevik.GALNENIA.SmIa.Common;
 
 namespace Zentevik.GALNENIA.SmIa.Editor.Word
 {

@@ -193,7 +193,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
         private WordAreaCollection m_oParent = null;
 
         private System.Collections.IEnumerator m_oBookmarkEnum = null;
-        private AreaCollection.AreaFilterOptions m_oFilterOptions = null;
+        private AreaCollection.AreaFilterOptions m_oFilterOptions;
 
         private ArrayList m_oFilterRanges = new ArrayList();
         private IEnumerator m_oFilterRangeEnum = null;

@@ -23,7 +23,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             get { return AreaType.IA_TYPE_DICTATION; }
         }
 
-        public string GetText(ref ISplitInfo pSplitInfo)
+        public string GetText(out ISplitInfo pSplitInfo)
         {
             using (SmIaWordDocumentLog trca = new SmIaWordDocumentLog("WordDictationArea", "GetText", new object[]{}))
             try
@@ -290,7 +290,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                         {
                             KeepTextOfNewAreas = true;
                             ISplitInfo Split2 = null; IDeletionInfo Delete2 = null;
-                            IArea newarea = IaDoc.InsertAreaAt(AreaType.IA_TYPE_DICTATION, IaDoc.GetRange(lStart, lEnd), ref Split2, ref Delete2);
+                            IArea newarea = IaDoc.InsertAreaAt(AreaType.IA_TYPE_DICTATION, IaDoc.GetRange(lStart, lEnd), out Split2, out Delete2);
                             lNewIDs[i] = newarea.Id;
                         }
                         finally

@@ -144,7 +144,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 			AreaData[] data = null;
             if( (metadata != null) && (metadata is String) && ((String)metadata).Length > 0 )
             {
-                LoadMetaData( (String)metadata, ref data );
+                LoadMetaData( (String)metadata, out data );
             }
 			Init(true, data);
 
@@ -519,7 +519,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             }
         }
 
-        public override void SaveToMemory(ref byte[] documentData, ref byte[] metaData)
+        public override void SaveToMemory(out byte[] documentData, out byte[] metaData)
         {
             using (SmIaWordDocumentLog log = new SmIaWordDocumentLog("WordDocument", "SaveToMemory")) {
             
@@ -802,7 +802,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                     if (!includeSplitPosition)
                         ++insertPos;
                     IDeletionInfo deletionInfo = null;
-                    return SplitArea(insertPos, ref deletionInfo);
+                    return SplitArea(insertPos, out deletionInfo);
                 }
                 catch (Exception e)
                 {
@@ -812,7 +812,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             }
         }
 
-        public override ISplitInfo SplitArea(object pos, ref IDeletionInfo deletionInfo)
+        public override ISplitInfo SplitArea(object pos, out IDeletionInfo deletionInfo)
         {
             using (SmIaWordDocumentLog log = new SmIaWordDocumentLog("WordDocument", "SplitArea", pos)) {
 
@@ -946,8 +946,9 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             }
         }
 
-        public override IHybridArea InternalCreateAreaFromSelection(ref ISplitInfo leftSplitInfo, ref ISplitInfo rightSplitInfo)
+        public override IHybridArea InternalCreateAreaFromSelection(out ISplitInfo leftSplitInfo, out ISplitInfo rightSplitInfo)
         {
+            leftSplitInfo = rightSplitInfo = null;
             using (SmIaWordDocumentLog log = new SmIaWordDocumentLog("WordDocument", "InternalCreateAreaFromSelection")) {
             
                 try
@@ -1151,7 +1152,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             }
         }
 
-        public override void GetSurroundings(int leftPos, int rightPos, int maxWordsBefore, int maxWordsAfter, ref SSurroundingData[] leftData, ref SSurroundingData[] rightData)
+        public override void GetSurroundings(int leftPos, int rightPos, int maxWordsBefore, int maxWordsAfter, out SSurroundingData[] leftData, out SSurroundingData[] rightData)
         {
             using (SmIaWordDocumentLog log = new SmIaWordDocumentLog("WordDocument", "GetSurroundings", maxWordsBefore, maxWordsAfter)) {
                 try

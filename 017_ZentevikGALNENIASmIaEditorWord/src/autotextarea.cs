@@ -5,7 +5,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Zentevik.GALNENIA.SmIa.Common;
 using Zentevik.GALNENIA.SmIa.Editor.Base.Interfaces;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
-using MsWord9 = Microsoft.Office.Interop.MsWord9;
+using MsWord9;
 using System.Runtime.CompilerServices;
 
 namespace Zentevik.GALNENIA.SmIa.Editor.Word

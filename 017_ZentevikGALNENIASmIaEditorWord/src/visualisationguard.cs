@@ -22,7 +22,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
         //'-------------------------------------------------------------------------
         public WordVisualisationGuard()
         {
-            this.AutotextHighlightColor = (int)Microsoft.Office.Interop.MsWord9.WdColorIndex.wdGreen;
+            this.AutotextHighlightColor = (int)MsWord9.WdColorIndex.wdGreen;
         }
 
         //'-------------------------------------------------------------------------
