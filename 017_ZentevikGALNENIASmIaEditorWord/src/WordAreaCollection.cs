@@ -235,7 +235,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 
                     switch (oFilterOptions.ExpandDirection)
                     {
-                        case Direction.Backwards:
+                        case Direction.Forward:
                             bExpandFilterRange = true;
                             Range tempRange1 = ((WordDocument)oParent.Document).GetRange(oFilterRange.Start, oFilterRange.Start);
                             m_bWithinTable = Convert.ToBoolean(tempRange1.get_Information(WdInformation.wdWithInTable));
@@ -252,7 +252,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                             object endCount = 1;
                             oFilterRange.MoveEnd(ref endUnit, ref endCount);
                             break;
-                        case Direction.Forward:
+                        case Direction.Backwards:
                             bExpandFilterRange = true;
                             Range tempRange2 = ((WordDocument)oParent.Document).GetRange(oFilterRange.End, oFilterRange.End);
                             m_bWithinTable = Convert.ToBoolean(tempRange2.get_Information(WdInformation.wdWithInTable));
