@@ -264,7 +264,10 @@ namespace MsWord9
 			return position - (end - start) + insertedLength;
 		}
 
-		/// <summary>changes a font property (or the highlight) of the characters from start to end</summary>
+		/// <summary>
+		/// changes a font property (or the highlight) of the characters from start to end; a selection that only
+		/// holds text that becomes hidden moves behind it, since hidden text isn't shown
+		/// </summary>
 		internal void Format(int start, int end, string name, object value)
 		{
 			List<CharFormat> oldFormats = formats.GetRange(start, end - start);
@@ -272,6 +275,8 @@ namespace MsWord9
 			{
 				formats[i] = formats[i].With(name, value);
 			}
+			if (name == "Hidden" && (int)value != 0)
+				Document.ActiveWindow.Selection.LeaveHiddenText(this, start, end);
 			Document.RecordUndo(delegate
 			{
 				for (int i = 0; i < oldFormats.Count && start + i < formats.Count; i++)

@@ -111,6 +111,12 @@ namespace MsWord9
 			Typing = null;
 		}
 
+		internal void LeaveHiddenText(Story story, int start, int end)
+		{
+			if (span.Story == story && start <= span.Start && span.End <= end && span.Start < span.End)
+				span.Start = span.End;
+		}
+
 		/// <summary>a range over the selected text (it doesn't follow later changes of the selection)</summary>
 		public Range Range
 		{
