@@ -8,9 +8,19 @@ using Zentevik.GALNENIA.SmIaInternalTI;
 namespace ClientApps.Tests
 {
 	/// <summary>
+	/// The Word documents go through the clipboard, which is one for all the tests and which Mono's X11 driver can't
+	/// serve to two threads at once: their tests run alone.
+	/// </summary>
+	[CollectionDefinition("Word documents", DisableParallelization = true)]
+	public class WordDocumentsCollection
+	{
+	}
+
+	/// <summary>
 	/// 017: text documents in Word, over the Word stand-in (stubs/Word), attached through the add-in's document factory
 	/// as WordDocument.CreateDocument gets it from Word, and driven through ITextDocument and IInternalTI.
 	/// </summary>
+	[Collection("Word documents")]
 	public class WordDocumentTests
 	{
 		private readonly Document word = new Document();
@@ -87,6 +97,59 @@ namespace ClientApps.Tests
 			Assert.Equal(WdColorIndex.wdGreen, ((WordArea)doc.GetArea(id)).Range.HighlightColorIndex);
 		}
 
+		/// <summary>an autotext "Dear [Name]" made by a document of its own</summary>
+		private static WordDocument NewMacroSource(Document source)
+		{
+			source.Range().Text = "Dear ";
+			WordDocument macro = (WordDocument)new SmIaWordDocumentAddin.Connect().NewDocument(source, "");
+			macro.Id = "Src";
+			source.ActiveWindow.Selection.SetRange(5, 5);
+			ISplitInfo split; IDeletionInfo deletion;
+			macro.InsertArea(AreaType.JumpPoint, out split, out deletion)[AttributeKeyNames.DisplayName] = "Name";
+			return macro;
+		}
+
+		private static WordDocument AttachTo(Document target)
+		{
+			target.Range().Text = "To: ";
+			WordDocument doc = (WordDocument)new SmIaWordDocumentAddin.Connect().NewDocument(target, "");
+			doc.Id = "Doc1";
+			target.ActiveWindow.Selection.SetRange(4, 4);
+			return doc;
+		}
+
+		private static void AssertAutotextWithJumpPoint(Document target, WordDocument doc, int id)
+		{
+			Assert.Equal("To: Dear [Name]\r", target.Range().Text);
+			Assert.Equal("Dear [Name]", TextOf(doc, id));
+			IArea jumpPoint = doc.FindAreaByAttribute(AttributeKeyNames.DisplayName, "Name");
+			Assert.Equal(AreaType.JumpPoint, jumpPoint.Type);
+			Assert.Equal("IA_JP_Doc1_" + jumpPoint.Id, ((WordArea)jumpPoint).BookmarkName);
+		}
+
+		[Fact]
+		public void AutotextFromMemoryAndFromAFileBringsItsJumpPoint()
+		{
+			Document source = new Document();
+			WordDocument macro = NewMacroSource(source);
+			byte[] data, meta;
+			macro.SaveToMemory(out data, out meta);
+			InsertCondition c; SAreaAttributes[] s1, s2, s3, s4; int hybrid, next; int[] children;
+			WordDocument doc = AttachTo(word);
+			int id = ((IInternalTI)doc).InsertMacroFromMemory(out c, data, meta, 0, 0, 1, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
+			AssertAutotextWithJumpPoint(word, doc, id);
+			Assert.Equal("Name", word.ActiveWindow.Selection.Range.Text);
+
+			string file = System.IO.Path.GetTempFileName();
+			source.Bookmarks.Add("letter", source.Range(0, source.Range().End - 1));
+			macro.Save(file, null);
+			Document other = new Document();
+			doc = AttachTo(other);
+			id = ((IInternalTI)doc).InsertMacro(out c, file, null, "letter", 0, 0, 1, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
+			AssertAutotextWithJumpPoint(other, doc, id);
+			System.IO.File.Delete(file);
+		}
+
 		[Fact]
 		public void NextJumpPointAndGoTo()
 		{
@@ -142,6 +205,39 @@ namespace ClientApps.Tests
 			Assert.Equal("Re: hello\r", otherWord.Range().Text);
 			Assert.Equal("hello", TextOf(loaded, id));
 			Assert.Equal("A", loaded.GetArea(id)["Speaker"]);
+		}
+
+		[Fact]
+		public void DictationInsideADictationSplitsIt()
+		{
+			WordDocument doc = Attach("", 0);
+			int id = Dictate(doc, "one two");
+			word.ActiveWindow.Selection.SetRange(4, 4);
+			int inserted = Dictate(doc, "and ");
+
+			Assert.Equal("one and two\r", word.Range().Text);
+			Assert.Equal("one ", TextOf(doc, id));
+			Assert.Equal("and ", TextOf(doc, inserted));
+			IArea rest = doc.GetNextArea(AreaType.Dictation, Direction.Right);
+			Assert.Equal("two", TextOf(doc, rest.Id));
+		}
+
+		[Fact]
+		public void DictationIntoAJumpPointHidesItsBody()
+		{
+			WordDocument doc = Attach("Dear ", 5);
+			ISplitInfo split; IDeletionInfo deletion;
+			IJumpPointArea jumpPoint = (IJumpPointArea)doc.InsertArea(AreaType.JumpPoint, out split, out deletion);
+			jumpPoint.GoTo();
+			InsertCondition c; SAreaAttributes[] s1, s2, s3, s4; int hybrid, next; int[] children;
+			int id = ((IInternalTI)doc).InsertDictationArea(out c, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
+			((IInternalTI)doc).AddText(id, "Smith");
+
+			Assert.Equal("Dear [Smith]\r", word.Range().Text);
+			Assert.Equal("Smith", TextOf(doc, id));
+			Assert.Equal(AreaType.Hybrid, doc.GetArea(hybrid).Type);
+			Assert.False(((Area)doc.GetArea(hybrid)).Visible);
+			Assert.True(((WordJumpPoint)jumpPoint).HasChanged);
 		}
 	}
 }

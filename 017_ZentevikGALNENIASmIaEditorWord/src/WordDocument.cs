@@ -225,7 +225,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                 return area;
             }
 
-            if (bmkName.Type == AreaType.JumpPoint)
+            if (bmkName.Type == AreaType.Dictation)
             {
                 area.Delete(false);
             }
@@ -717,7 +717,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                     oBmkName.DocumentId = Id;
                     if (bFilterUnwantetAreas)
                     {
-                        if (oBmkName.Type == AreaType.Command || oBmkName.Type == AreaType.JumpPoint || oBmkName.Type == AreaType.TOC)
+                        if (oBmkName.Type == AreaType.Command || oBmkName.Type == AreaType.Dictation || oBmkName.Type == AreaType.TOC)
                         {
                             bmkToPass = null;
                         }
@@ -821,7 +821,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                     deletionInfo = GetDeletionInfo(pos);
                     Word.Range range = WordHelper.PosToRange(this, pos);
                     CursorPosition cursorPos = CursorPosition.Start;
-                    AreaType areaType = AreaType.JumpPoint;
+                    AreaType areaType = AreaType.Dictation;
                     WordDictationArea dictArea = (WordDictationArea)GetCurrentArea(range, ref cursorPos, ref areaType);
                     if (dictArea != null)
                         return dictArea.DoSplit(range);
@@ -840,7 +840,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
         {
             WordDictationArea first = null, last = null;
             Word.Range range = WordHelper.PosToRange(this, pos);
-            foreach (WordDictationArea area in GetAreas(range, AreaType.JumpPoint, false))
+            foreach (WordDictationArea area in GetAreas(range, AreaType.Dictation, false))
             {
                 //if area is after cursor or inclosed in a selection adjust deletion info
                 RelativePosition position = Helper.GetRelativePosition(range.Start, range.End, area.Range.Start, area.Range.End);
@@ -992,14 +992,14 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                     }
                     if (!sameArea)
                     {
-                        if (area1 != null && area1.Type == AreaType.JumpPoint)
+                        if (area1 != null && area1.Type == AreaType.Dictation)
                             leftSplitInfo = SimpleAreaSplit(ref area1, start);
-                        if (area2 != null && area2.Type == AreaType.JumpPoint)
+                        if (area2 != null && area2.Type == AreaType.Dictation)
                             rightSplitInfo = SimpleAreaSplit(ref area2, end);
                     }
                     else
                     {
-                        if (area1 != null && area1.Type == AreaType.JumpPoint)
+                        if (area1 != null && area1.Type == AreaType.Dictation)
                             leftSplitInfo = SimpleAreaSplit(ref area1, start, end);
                     }
 
