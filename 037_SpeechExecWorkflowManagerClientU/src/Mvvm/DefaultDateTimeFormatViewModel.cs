@@ -254,7 +254,9 @@ namespace SpeechExec.WorkflowManager.Client.UI.Mvvm
       {
         separator = "";
       }
-      return _dateTimeHelper.DateTimeNow.ToString(DateFormat + separator + TimeFormat);
+      var format = DateFormat + separator + TimeFormat;
+      // "%" makes a one-letter format a custom one ("d" the day), not a standard .NET format ("d" the short date)
+      return _dateTimeHelper.DateTimeNow.ToString(format.Length == 1 ? "%" + format : format);
     }
   }
 }

@@ -135,7 +135,8 @@ namespace SpeechExec.WorkflowManager.Client.UI.Mvvm
         this.DestinationPath = Helpers.AddNewVariableToOutputPathHelper.AddNewVariableAsSubfolderToPath(SelectedDestinationPathVariable, DestinationPath, selectionStart, SelectionLength);
 
         SelectionStart = selectionStart + SelectedDestinationPathVariable.VariableName.Length;
-        SelectionStart++;// Adds 1 for the additional slash
+        if (selectionStart >= 0 && selectionStart < DestinationPath.Length && DestinationPath[selectionStart] == '\\')
+          SelectionStart++;// Adds 1 for the slash that the helper added before the variable
       }
     }
 
@@ -342,6 +343,9 @@ namespace SpeechExec.WorkflowManager.Client.UI.Mvvm
 
         // Recreate path resolver
         this._pathResolver = new DictationDestinationPathResolver(this._DestinationPathVariables);
+
+        // Resolves a path set before the variables again
+        UpdateResolvedDestinationPath();
       }
     }
 

@@ -4,7 +4,6 @@ using Zentevik.GALNENIA.SpeechExec.Core.Interfaces;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;
 using SpExec.Core.UI.Wpf.Mvvm.Validation;
 using SpExec.Core.UI.Wpf.Windows;
-using Zentevik.GALNENIA.SpeechExec.Core.Resources;
 
 namespace SpeechExec.WorkflowManager.Client.UI.Mvvm
 {
