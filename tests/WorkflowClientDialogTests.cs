@@ -5,6 +5,7 @@ using SpeechExec.WorkflowManager.Client.UI.Enums;
 using SpeechExec.WorkflowManager.Client.UI.Helpers;
 using SpeechExec.WorkflowManager.Client.UI.Mvvm;
 using SpeechExec.WorkflowManager.Client.UI.PropertyVariables;
+using SpeechExec.WorkflowManager.Client.Wpf.Resources;
 using SpExec.Core.UI.Wpf.Windows;
 using Zentevik.GALNENIA.SpeechExec.Core;
 using Zentevik.GALNENIA.SpeechExec.Enterprise.RouterInterface.Exceptions.PropertyVariables;
@@ -148,6 +149,16 @@ namespace ClientApps.Tests
             }
             Assert.Equal("Destination Path contains unknown variable", texts.GetString("ERROR_DESTINATION_PATH_CONTAINS_UNKNOWN_PROP_VARIABLE"));
             Assert.Equal("Destination path has to be at least 3 chars", texts.GetString("ERROR_DESTINATION_PATH_IS_TOO_SHORT_AT_LEAST_3_CHARS"));
+        }
+
+        [Fact]
+        public void TheWindowTexts_ComeFromTheWorkflowClientStringTable()
+        {
+            var texts = new WfmClientUIResourceBinding();
+
+            Assert.Equal("Destination Folder Path Editor", texts["DestinationFolderPathEditorWindowTitle"]);
+            Assert.Equal("OK", texts["OK"]);
+            Assert.Null(texts["NoSuchText"]);
         }
     }
 }
