@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using SpeechServiceConfigurationEditor.Impl.Resources;
 
 namespace SpeechServiceConfigurationEditor.Impl.EditorPages
 {

@@ -6,12 +6,12 @@
  */
 using SpeechServiceConfigurationEditor.Impl.Windows;
 using SpeechServiceConfigurationEditor.Impl.Windows.Models;
+using SpeechService.Common.Communication.Responses;
 using SpeechService.Common.Enums;
 using SpeechService.Common.Settings.Validation;
 using System;
 using System.Text;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace SpeechServiceConfigurationEditor.Impl.Helpers
 {
@@ -89,6 +89,18 @@ namespace SpeechServiceConfigurationEditor.Impl.Helpers
             }
         }
 
+        /// <summary>
+        /// Shows why a request to the service failed: the checks of the settings that the service
+        /// found invalid, else the text of its error code.
+        /// </summary>
+        public void ShowRelevantErrorMessageFromSpeechServiceErrorResponse(SpeechServiceErrorResponse errorResponse, Window parent)
+        {
+            if (errorResponse.ValidationResult != null && !errorResponse.ValidationResult.IsSuccesful)
+                ShowDetailedValidationResultMessage(errorResponse.ValidationResult, parent);
+            else
+                ShowErrorMessage(GetLocalizedErrorMessageForErrorCode(errorResponse.ConfigurationErrorCode), parent);
+        }
+
         public string GetLocalizedErrorMessageForErrorCode(SpeechServiceCommonConfigurationErrorCodes errorCode)
         {
             string lookupString = "ERROR_MESSAGE_" + errorCode.ToString();
@@ -104,10 +116,18 @@ namespace SpeechServiceConfigurationEditor.Impl.Helpers
         }
         public string GetLocalizedErrorStringForValidationStepCode(ValidationStep stepCode)
         {
-            // Only the listed steps have a dedicated error key, VALIDATION_STEP_ERROR_ plus the
-            // step name. Every other step reuses its plain step name as the error text.
+            // The listed steps have a dedicated error key, VALIDATION_STEP_ERROR_ plus the step
+            // name (the service's account checks and the database and mail server tests). Every
+            // other step reuses its plain step name as the error text.
             switch (stepCode)
             {
+                case ValidationStep.DatabaseConnectionCanConnectToDatabaseServer:
+                case ValidationStep.DatabaseConnectionCanConnectToOrCreateDatabase:
+                case ValidationStep.DatabaseConnectionDictationTableValid:
+                case ValidationStep.DatabaseConnectionSettingTableInsertUpdateTest:
+                case ValidationStep.DatabaseConnectionVersionTableContainsCompatibleVersion:
+                case ValidationStep.DatabaseConnectionVersionTableExistsAndHasContent:
+                case ValidationStep.SMTPServerLoginTest:
                 case ValidationStep.Account_PasswordValidation:
                 case ValidationStep.Account_ReadPermissionOnFolders:
                 case ValidationStep.Account_ReadPermissionOnFiles:

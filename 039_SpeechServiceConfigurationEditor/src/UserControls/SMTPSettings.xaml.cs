@@ -4,8 +4,6 @@
  */
 using System.Windows;
 using System.Windows.Controls;
-using GALNENIA.SpeechExec.Common.Domain.Configuration.Settings;
-using GALNENIA.SpeechExec.Core.ServerDatabase;
 
 namespace SpeechServiceConfigurationEditor.Impl.UserControls
 {

@@ -7,7 +7,6 @@
  * removes both handlers.
  */
 using SpeechService.Common.Settings;
-using SpExec.Core.UI.Wpf.Extensions;
 using SpeechServiceConfigurationEditor.Impl.Properties;
 using SpeechServiceConfigurationEditor.Impl.Settings.EventHandling;
 using SpeechServiceConfigurationEditor.Impl.Settings.ViewModels;
@@ -16,7 +15,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using SpeechService.Common.Settings.Extensions;
-using SpeechServiceConfigurationEditor.Impl.Utility;
 using SpExec.Core.UI.Wpf.Windows;
 
 namespace SpeechServiceConfigurationEditor.Impl.Windows
@@ -121,7 +119,7 @@ namespace SpeechServiceConfigurationEditor.Impl.Windows
             // Only EditExisting sets ChangeExistingMode; AddNew leaves it false.
             ucAddOrEditSpeechLiveAccount.ChangeExistingMode = (mode == SpeechLiveAccountWindowMode.EditExisting ? true : false);
 
-            this.Title = (mode == SpeechLiveAccountWindowMode.EditExisting ? Resources.lbEditSpeechLiveAccount : Resources.lbAddSpeechLiveAccount);
+            this.Title = (mode == SpeechLiveAccountWindowMode.EditExisting ? Properties.Resources.lbEditSpeechLiveAccount : Properties.Resources.lbAddSpeechLiveAccount);
 
             ucAddOrEditSpeechLiveAccount.tbPassword.PasswordChanged += TbPassword_PasswordChanged;
         }

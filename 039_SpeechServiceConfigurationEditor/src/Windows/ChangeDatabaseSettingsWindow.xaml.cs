@@ -5,7 +5,6 @@
  * which is answered from the user control's password box. Result exposes the view model's outcome.
  */
 using SpeechService.Common.Settings;
-using SpExec.Core.UI.Wpf.Extensions;
 using SpeechService.Common.Settings.Extensions;
 using SpeechServiceConfigurationEditor.Impl.Settings.EventHandling;
 using SpeechServiceConfigurationEditor.Impl.Settings.ViewModels;
@@ -13,8 +12,6 @@ using SpeechServiceConfigurationEditor.Impl.Windows.Models;
 using SpExec.Core.UI.Wpf.Windows;
 using System.Windows;
 using System.Windows.Controls;
-using SpeechServiceConfigurationEditor.Impl.Utility;
-using SpExec.Core.UI.Wpf.SimpleInteractions.DatabaseManagementWizzard;
 
 namespace SpeechServiceConfigurationEditor.Impl.Windows
 {

@@ -4,7 +4,6 @@
  * RequestPasswordFromWindow. Result returns the view model's outcome as the view model holds it.
  */
 using SpeechService.Common.Settings;
-using SpExec.Core.UI.Wpf.Extensions;
 using SpeechService.Common.Settings.Extensions;
 using SpeechServiceConfigurationEditor.Impl.Settings.EventHandling;
 using SpeechServiceConfigurationEditor.Impl.Settings.ViewModels;
@@ -13,8 +12,6 @@ using SpeechServiceConfigurationEditor.Impl.Windows.Models;
 using SpExec.Core.UI.Wpf.Windows;
 using System.Windows;
 using System.Windows.Controls;
-using SpExec.Core.UI.Wpf.SimpleInteractions.DatabaseManagementWizzard;
-using SpeechServiceConfigurationEditor.Impl.Utility;
 
 namespace SpeechServiceConfigurationEditor.Impl.Windows
 {

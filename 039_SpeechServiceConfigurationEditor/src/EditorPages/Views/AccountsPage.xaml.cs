@@ -5,7 +5,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using SpeechServiceConfigurationEditor.Impl.Windows.Common;
 
 namespace SpeechServiceConfigurationEditor.Impl.EditorPages.Views
 {

@@ -143,6 +143,7 @@ namespace SpeechServiceConfigurationEditor.Impl.Settings.ViewModels
                         if (pwnd != null) pwnd.Close();
                     }, (errorResponse) =>
                        {
+                           if (pwnd != null) pwnd.Close();
                            messageHelper.ShowRelevantErrorMessageFromSpeechServiceErrorResponse(errorResponse, HostWindow);
                        });
 

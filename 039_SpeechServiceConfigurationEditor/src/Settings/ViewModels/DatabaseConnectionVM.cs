@@ -30,7 +30,7 @@ namespace SpeechServiceConfigurationEditor.Impl.Settings.ViewModels
 
         #region Events
         public event Action UpdateESSSettings;
-        public Models.SettingWindowResult<DatabaseConnectionSettings> Result;
+        public SettingWindowResult<DatabaseConnectionSettings> Result;
         #endregion
 
         #region Properties

@@ -1,0 +1,8 @@
+namespace SpeechService.Common.Enums
+{
+    public enum DatabaseAuthenticationType
+    {
+        WindowsAuthentication,
+        SqlServerAuthentication
+    }
+}

@@ -1,0 +1,9 @@
+namespace SpeechService.Common.Settings.Validation
+{
+    public enum ValidationStepResult
+    {
+        Successful,
+        Failed,
+        Skipped
+    }
+}
