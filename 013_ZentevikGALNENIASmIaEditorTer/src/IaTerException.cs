@@ -1,3 +1,5 @@
+using Zentevik.GALNENIA.SmIa.Common;
+
 namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 {
 	/// <summary>

@@ -199,7 +199,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 		    TerRange range;
 		    int oldEndPosition = EndPosition;
 		    EndPosition = StartPosition;                
-		    TerJumpPointArea jpArea = (TerJumpPointArea)(IJumpPointArea)terDocument.InsertAreaAt(AreaType.JUMPPOINT, new TerRange(terDocument.TOC, startOfAutotext + metaData.from, startOfAutotext + metaData.to), ref sinfo, ref dinfo);
+		    TerJumpPointArea jpArea = (TerJumpPointArea)(IJumpPointArea)terDocument.InsertAreaAt(AreaType.JUMPPOINT, new TerRange(terDocument.TOC, startOfAutotext + metaData.from, startOfAutotext + metaData.to), out sinfo, out dinfo);
 		    EndPosition  = oldEndPosition;
 		    range = new TerRange(terDocument.TOC, currentStart, jpArea.StartPosition);
 		    Hashtable attr = new Hashtable();

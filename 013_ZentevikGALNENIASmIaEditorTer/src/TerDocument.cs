@@ -1813,7 +1813,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
         private int GetAreaOrder(int id1, int id2)
         {
             int order = 0;
-            for (int i = 0, c = areaCollection.RawAreaArrayList.Count - 1; i < c; i++)
+            for (int i = 0, c = areaCollection.RawAreaArrayList.Count; i < c; i++)
             {
                 order = ((TerArea)areaCollection.RawAreaArrayList[i]).Id;
                 if (order == id1)

@@ -1,5 +1,6 @@
 using System;
 
+using Zentevik.GALNENIA.SmIa.Common;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 
