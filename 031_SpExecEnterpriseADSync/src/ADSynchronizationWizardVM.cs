@@ -711,7 +711,7 @@ namespace SpExec.Enterprise.ADSync
             Trace.LogEnter(nameof(ADSynchronizationWizardVM), nameof(SaveADUserInfos));
 
             Trace.LogC("Updating ADUserInfo file with new user names", nameof(SaveADUserInfos));
-            ObjectFactory.GetInstance<ADUserInfoManager>()
+            ObjectFactory.GetInstance<ADUserInfoManager>(false, System.IO.Path.Combine(SeeRootPath, "ADUserInfo.json"))
                 .SaveUserDisplayedNamesForPendingFoldersIfNeeded(_repository.Settings.DisplayedUserNameModeForPendingFolders, _queriedUsers.ToArray());
         }
 

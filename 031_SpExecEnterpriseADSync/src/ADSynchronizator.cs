@@ -6,6 +6,7 @@ using Zentevik.GALNENIA.SpeechExec.Core;
 
 using SpExec.Enterprise.ADSync.Common;
 using SpExec.Enterprise.ConfigurationRoot;
+using Storage = SpExec.Enterprise.ConfigurationRoot.Storage;
 
 using Trace = Zentevik.GALNENIA.SpeechExec.Trace;
 

@@ -1,0 +1,10 @@
+namespace Zentevik.GALNENIA.SpeechExec.Common.GroupSettings
+{
+    /// <summary>
+    /// The content of the AD user info file.
+    /// </summary>
+    public class ADUserInfoFileJson
+    {
+        public ADUserInfoJson[] ActiveDirectoryUsers { get; set; }
+    }
+}
