@@ -437,11 +437,11 @@ namespace SpExec.Enterprise.ADSync
 
                 if(_useEMS)
                 {
-                    bool emsOK = (bool)PingEMS?.Invoke();
+                    bool emsOK = PingEMS?.Invoke() == true;
                     bool nageAuthMobileOK = _adFunctionality.CheckSEEAllowedAuthMobileGroupValidity();
                     if (!emsOK || !nageAuthMobileOK)
                     {
-                        if (!(bool)EMSPrerequisitesFailed?.Invoke(emsOK, nageAuthMobileOK))
+                        if (EMSPrerequisitesFailed?.Invoke(emsOK, nageAuthMobileOK) != true)
                         {
                             emsCheckFailedAndUserWantsToQuit = true;
                             return;
@@ -452,7 +452,7 @@ namespace SpExec.Enterprise.ADSync
                 try
                 {
                     // locking repository again, it can't be empty after getting users
-                    _repositoryLock = _repository.AccessProvider.LockRepository(LockingType.LockFileWithTimeOut);
+                    _repositoryLock = _repository.AccessProvider.LockRepository(LockingType.SEADSyncTool);
                     _repository.Initialize();
                 }
                 catch (Exception ex)
@@ -688,7 +688,7 @@ namespace SpExec.Enterprise.ADSync
                 EMSInvalidUsersDataSet.UserWithoutGroup.AddUserWithoutGroupRow(user.LoginName, user.DisplayedName, "");
             }
 
-            bool allValidUserWasInactive = (bool)SaveUsers?.Invoke(emsValidUserList.ToArray());
+            bool allValidUserWasInactive = SaveUsers?.Invoke(emsValidUserList.ToArray()) == true;
 
             if (noEmsUsersFound && allValidUserWasInactive)
             {
