@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using static Zalnero.IaLoggingFacility;
 
 namespace Zalnero {
 public partial class ILogger

@@ -1,5 +1,7 @@
 using System;
+using System.Runtime.InteropServices;
 using Normenex.Capture.Internal;
+using static Normenex.Capture.Internal.NativeMethods;
 
 namespace FendaVik
 {
@@ -7,7 +9,20 @@ namespace FendaVik
     {
         unsafe Logger* _internalLogger;
         ILogger _loggerNative;
+        LogEventDelegate _logDelegate;
+        LogLevelEventDelegate _logLevelDelegate;
         bool _isDisposed;
+
+        // Method: LoggerBridgeManaged
+        // Creates the native logger, which hands each log line of the native code to the managed logger
+        unsafe public LoggerBridgeManaged (ILogger logger)
+        {
+            _loggerNative = logger;
+            _logDelegate = new LogEventDelegate (Log);
+            _logLevelDelegate = new LogLevelEventDelegate (LogLevel);
+            _internalLogger = logger_new (Marshal.GetFunctionPointerForDelegate (_logDelegate),
+                Marshal.GetFunctionPointerForDelegate (_logLevelDelegate));
+        }
 
         // Method: CleanupResources
         //

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using Normenex.Capture.Internal;
+using static Normenex.Capture.Internal.NativeMethods;
 
 namespace FendaVik
 {
@@ -9,7 +12,36 @@ namespace FendaVik
         unsafe NotifySink* _internalNotifySink;
 
         INotifySink _notifySinkNative;
+        List<Delegate> _callbacks = new List<Delegate> ();
         bool _isDisposed;
+
+        // Method: NotifySinkBridgeManaged
+        // Creates the native notify sink, whose callbacks hand each notification to the managed sink
+        unsafe public NotifySinkBridgeManaged (INotifySink notifySink)
+        {
+            _notifySinkNative = notifySink;
+            _internalNotifySink = notify_sink_new ();
+            _internalNotifySink->OnPosition = Callback (new PositionEventDelegate (OnPosition));
+            _internalNotifySink->OnLength = Callback (new LengthEventDelegate (OnLength));
+            _internalNotifySink->OnLevel = Callback (new LevelEventDelegate (OnLevel));
+            _internalNotifySink->OnError = Callback (new ErrorEventDelegate (OnError));
+            _internalNotifySink->OnState = Callback (new StateEventDelegate (OnState));
+            _internalNotifySink->OnQuality = Callback (new QualityEventDelegate (OnQuality));
+            _internalNotifySink->OnEOS = Callback (new EOSEventDelegate (OnEOS));
+            _internalNotifySink->OnBlockPlayed = Callback (new BlockPlayedEventDelegate (OnBlockPlayed));
+            _internalNotifySink->OnDeviceStateChanged = Callback (new DeviceStateChangedEventDelegate (OnDeviceStateChanged));
+            _internalNotifySink->OnAudioDeviceStateChanged = Callback (new AudioDeviceStateChangedEventDelegate (OnAudioDeviceStateChanged));
+            _internalNotifySink->OnSessionStateChanged = Callback (new SessionStateChangedEventDelegate (OnSessionStateChanged));
+            _internalNotifySink->OnTriggerWordDetected = Callback (new TriggerWordDetectedEventDelegate (OnTriggerWordDetected));
+            _internalNotifySink->OnSecurityLevelChanged = Callback (new SecurityLevelChangedEventDelegate (OnSecurityLevelChanged));
+        }
+
+        // keeps the delegate alive as long as the native sink may call it
+        IntPtr Callback (Delegate callback)
+        {
+            _callbacks.Add (callback);
+            return Marshal.GetFunctionPointerForDelegate (callback);
+        }
 
         // // Method: CleanupResources
         // //

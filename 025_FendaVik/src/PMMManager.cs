@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using FendaVik;
 using Normenex.Capture.Internal;
+using static Normenex.Capture.Internal.NativeMethods;
 
 namespace FendaVik
 {

@@ -1,5 +1,6 @@
 using System;
 using Normenex.Capture.Internal;
+using static Normenex.Capture.Internal.NativeMethods;
 
 namespace FendaVik
 {
