@@ -24,7 +24,7 @@ namespace FendaVik
             //create logger adapter if managed logger is passed in
             if(logger != null)
                 _loggerBridge = new LoggerBridgeManaged(logger);
-            _environmentInformation = environment_information_new((Normenex.Capture.Internal.ILogger*)_loggerBridge.GetNativeLogger());
+            _environmentInformation = environment_information_new((Normenex.Capture.Internal.ILogger*)(_loggerBridge != null ? _loggerBridge.GetNativeLogger() : null));
             if (_environmentInformation == null) {
                 throw _exceptionMapper.GetException (RetError.NotInitialized);
             }

@@ -488,7 +488,7 @@ namespace FendaVik
 					extendedInfo = Normenex.Capture.Internal.ExtendedInfo.IntelUSBDriver;
 					break;
 				default:
-					extendedInfo = Normenex.Capture.Internal.ExtendedInfo.CitrixReceiverVersion;
+					extendedInfo = Normenex.Capture.Internal.ExtendedInfo.UnknownRDSVersion;
 					break;
 
 			}

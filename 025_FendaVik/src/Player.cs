@@ -29,7 +29,7 @@ namespace FendaVik
             if (logger != null)
                 _loggerBridge = new LoggerBridgeManaged(logger);
 
-            _player = player_new((Normenex.Capture.Internal.ILogger*)_loggerBridge.GetNativeLogger());
+            _player = player_new((Normenex.Capture.Internal.ILogger*)(_loggerBridge != null ? _loggerBridge.GetNativeLogger() : null));
 
             if (_player == null) {
                 throw _exceptionMapper.GetException (RetError.NotInitialized);

@@ -30,7 +30,7 @@ namespace FendaVik
             if (logger != null)
                 _loggerBridge = new LoggerBridgeManaged(logger);
 
-            _recorder = recorder_new((Normenex.Capture.Internal.ILogger*)_loggerBridge.GetNativeLogger());
+            _recorder = recorder_new((Normenex.Capture.Internal.ILogger*)(_loggerBridge != null ? _loggerBridge.GetNativeLogger() : null));
 
             if (_recorder == null) {
                 throw _exceptionMapper.GetException (RetError.NotInitialized);

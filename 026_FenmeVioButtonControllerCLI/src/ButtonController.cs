@@ -36,7 +36,7 @@ namespace FenmeVioButtonControllerCLI
                 _loggerBridge = new LoggerBridgeManaged(logger);
             }
 
-            _buttonController = NativeMethods.CreateButtonController((Normenex.Capture.Internal.ILogger*)_loggerBridge.GetNativeLogger());
+            _buttonController = NativeMethods.CreateButtonController((Normenex.Capture.Internal.ILogger*)(_loggerBridge != null ? _loggerBridge.GetNativeLogger() : null));
             if (_buttonController == null)
             {
                 throw _exceptionMapper.GetException(Normenex.Capture.Internal.RetError.RET_NOT_INITIALIZED);

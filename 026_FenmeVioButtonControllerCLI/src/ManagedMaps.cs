@@ -240,7 +240,7 @@ namespace FenmeVioButtonControllerCLI
                     unmanagedError = Normenex.Capture.Internal.RetError.RET_SESSION_ERROR;
                     break;
                 default:
-                    unmanagedError = Normenex.Capture.Internal.RetError.RET_NO_ERROR;
+                    unmanagedError = Normenex.Capture.Internal.RetError.RET_UNSPECIFIED_ERROR;
                     break;
             }
 
@@ -725,7 +725,7 @@ namespace FenmeVioButtonControllerCLI
                     managedError = RetError.SessionError;
                     break;
                 default:
-                    managedError = RetError.NoError;
+                    managedError = RetError.UnspecifiedError;
                     break;
             }
 
