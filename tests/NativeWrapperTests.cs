@@ -120,12 +120,23 @@ namespace ClientApps.Tests
             Assert.Equal(Normenex.Capture.Internal.ExtendedInfo.UnknownRDSVersion,
                 FendaVik.ManagedToUnmanagedMapper.GetExtendedInfo((fenmevio_controller.ExtendedInfo)99));
         }
+    }
 
+    // Configures log4net's repository for the whole process: runs alone, and leaves it as it was.
+    [CollectionDefinition("log4net configuration", DisableParallelization = true)]
+    public class Log4netConfigurationCollection
+    {
+    }
+
+    [Collection("log4net configuration")]
+    public class ZalneroLoggerTests
+    {
         [Fact]
         public void ZalneroLogger_SetsItsModeAndLogsThroughTheFacility()
         {
             var hierarchy = (Hierarchy)log4net.LogManager.GetRepository(typeof(Zalnero.ILogger).Assembly);
             var appender = new MemoryAppender();
+            bool configured = hierarchy.Configured;
             hierarchy.Root.AddAppender(appender);
             hierarchy.Configured = true;
             try
@@ -140,6 +151,7 @@ namespace ClientApps.Tests
             finally
             {
                 hierarchy.Root.RemoveAppender(appender);
+                hierarchy.Configured = configured;
             }
         }
     }
