@@ -102,7 +102,6 @@ namespace Interop.TOC
 				char c = rtf[i++];
 				string word = null;
 				int parameter = 0;
-				bool hasParameter = false;
 
 				if (c == '{')
 				{
@@ -119,7 +118,7 @@ namespace Interop.TOC
 						break;
 					continue;
 				}
-				if (c == '\r' || c == '\n')
+				if (c == '\r' || c == '\n' || outer.Count == 0)
 					continue;
 				if (c == '\\' && i < rtf.Length)
 				{
@@ -135,7 +134,7 @@ namespace Interop.TOC
 							i++;
 						while (i < rtf.Length && char.IsDigit(rtf[i]))
 							i++;
-						hasParameter = i > digits && int.TryParse(rtf.Substring(digits, i - digits), out parameter);
+						int.TryParse(rtf.Substring(digits, i - digits), out parameter);
 						if (i < rtf.Length && rtf[i] == ' ')
 							i++;
 					}
