@@ -157,9 +157,8 @@ namespace ClientApps.Tests
 			ISplitInfo split; IDeletionInfo deletion;
 			IArea first = doc.InsertArea(AreaType.JumpPoint, out split, out deletion);
 			Range end = word.Range();
-			end.Collapse(WdCollapseDirection.wdCollapseEnd);
 			end.MoveEnd(WdUnits.wdCharacter, -1);
-			end.Start = end.End;
+			end.Collapse(WdCollapseDirection.wdCollapseEnd);
 			end.Text = " and ";
 			end.Collapse(WdCollapseDirection.wdCollapseEnd);
 			end.Select();
