@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace MsWord9
 {
+	/// <summary>a bookmark; a deleted one throws when it is used, as in Word</summary>
 	public class Bookmark
 	{
 		internal readonly Span Span;
@@ -33,7 +34,11 @@ namespace MsWord9
 
 		public string Name
 		{
-			get { return Live == Span ? Key : null; }
+			get
+			{
+				Span live = Live;
+				return Key;
+			}
 		}
 
 		public int Start
