@@ -362,6 +362,10 @@ namespace SpeechExec.Recognition.UI.Common.Enums
         [OnlyAvailableFor(RecognizerType.ScribeAudioTranscription, EditorType.CorrectionWindow)]
         SyncAudioWithText = 63,
 
+        IncreaseFontSize = 64,
+
+        DecreaseFontSize = 65,
+
         [OnlyAvailableFor(RecognizerType.Dragon, EditorType.Recorder)]
         DebugCopyIdxFile = 100,
 

@@ -40,6 +40,15 @@ namespace SpeechExec.Recognition.UI.Common.Enums
         Numbering,
         FontColor,
         [OnlyAvailableFor(RecognizerType.Dragon, EditorType.Recorder)]
-        CopyAll
+        CopyAll,
+        DecreaseFontSize,
+        IncreaseFontSize,
+        AlignLeft,
+        AlignCenter,
+        AlignRight,
+        Justified,
+        Font,
+        SelectAll,
+        AllowRedo
     }
 }

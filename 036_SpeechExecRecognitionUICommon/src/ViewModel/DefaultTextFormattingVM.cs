@@ -1,6 +1,5 @@
 using Infragistics.Win;
 using Zentevik.GALNENIA.SpeechExec;
-using SpeechExec.Recognition.Common.Entities;
 using SpExec.Core.UI.Wpf.Mvvm.Foundation;
 using System.Collections.Generic;
 using System.Windows;

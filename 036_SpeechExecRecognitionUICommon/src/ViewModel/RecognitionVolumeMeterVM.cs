@@ -44,20 +44,21 @@ namespace SpeechExec.Recognition.UI.Common.ViewModel
         protected virtual string GetLocalizedStateText()
         {
             Trace.LogEnter(nameof(RecognitionVolumeMeterVM), nameof(GetLocalizedStateText));
-            RecognitionState recognitionState = this.State;
+            string recognitionState = this.State.ToString().ToUpper();
             var localizedStateText = Resources.ToolbarStrings.ResourceManager.GetString
-                ("AUDIO_STATE_" + recognitionState.ToString().ToUpper());
+                ("AUDIO_STATE_" + recognitionState);
             if (string.IsNullOrEmpty(localizedStateText))
             {
-                recognitionState = RecognitionState.NONE;
+                // a state without a text of its own shows as the stopped audio
+                recognitionState = "STOP";
                 localizedStateText = Resources.ToolbarStrings.ResourceManager.GetString
-                    ("AUDIO_STATE_" + recognitionState.ToString().ToUpper());
+                    ("AUDIO_STATE_" + recognitionState);
             }
 
             if (localizedStateText.Length > 20)
             {
                 localizedStateText = Resources.ToolbarStrings.ResourceManager.GetString
-                    ("SHORT_AUDIO_STATE_" + recognitionState.ToString().ToUpper());
+                    ("SHORT_AUDIO_STATE_" + recognitionState);
             }
 
             return localizedStateText.ToUpper();
