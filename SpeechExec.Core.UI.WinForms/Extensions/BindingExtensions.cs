@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using Zentevik.GALNENIA.SpeechExec.Core.Extensions;
@@ -33,8 +34,22 @@ namespace SpeechExec.Core.UI.WinForms.Extensions
         private static void Bind<TControl, TSource>(TControl control, Expression<Func<TControl, object>> controlProperty,
             TSource source, Expression<Func<TSource, object>> sourceProperty, DataSourceUpdateMode updateMode) where TControl : Control
         {
-            control.DataBindings.Add(new Binding(control.GetPropertyName(controlProperty), source,
-                source.GetPropertyName(sourceProperty), true, updateMode));
+            string sourcePropertyName = source.GetPropertyName(sourceProperty);
+            Binding binding = new Binding(control.GetPropertyName(controlProperty), source, sourcePropertyName, true, updateMode);
+            control.DataBindings.Add(binding);
+
+            // the view model tells its changes by INotifyPropertyChanged; not every WinForms runtime listens to it
+            INotifyPropertyChanged notifyingSource = source as INotifyPropertyChanged;
+            if (notifyingSource != null)
+            {
+                notifyingSource.PropertyChanged += (sender, e) =>
+                {
+                    if (e.PropertyName == sourcePropertyName && control.DataBindings[binding.PropertyName] == binding)
+                    {
+                        binding.ReadValue();
+                    }
+                };
+            }
         }
     }
 }
