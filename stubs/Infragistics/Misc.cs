@@ -27,22 +27,8 @@ namespace Infragistics.Win.Misc
             set
             {
                 _appearance = value;
-                value.Changed += (sender, e) =>
-                {
-                    if (value == _appearance)
-                    {
-                        ApplyAppearance();
-                    }
-                };
-                ApplyAppearance();
+                value.Follow(this, () => _appearance);
             }
-        }
-
-        private void ApplyAppearance()
-        {
-            _appearance.ApplyTo(this);
-            TextAlign = _appearance.TextAlign;
-            Image = _appearance.Image as Image;
         }
 
         public UIElementButtonStyle ButtonStyle { get; set; }
@@ -77,22 +63,8 @@ namespace Infragistics.Win.Misc
             set
             {
                 _appearance = value;
-                value.Changed += (sender, e) =>
-                {
-                    if (value == _appearance)
-                    {
-                        ApplyAppearance();
-                    }
-                };
-                ApplyAppearance();
+                value.Follow(this, () => _appearance);
             }
-        }
-
-        private void ApplyAppearance()
-        {
-            _appearance.ApplyTo(this);
-            TextAlign = _appearance.TextAlign;
-            Image = _appearance.Image as Image;
         }
 
         /// <summary>
@@ -125,7 +97,7 @@ namespace Infragistics.Win.Misc
             ClientArea = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent };
             Controls.Add(ClientArea);
             Appearance = new Appearance();
-            Appearance.Changed += (sender, e) => Appearance.ApplyTo(this);
+            Appearance.Follow(this, () => Appearance);
         }
 
         public Panel ClientArea { get; private set; }
@@ -163,14 +135,7 @@ namespace Infragistics.Win.Misc
             set
             {
                 _appearance = value;
-                value.Changed += (sender, e) =>
-                {
-                    if (value == _appearance)
-                    {
-                        value.ApplyTo(this);
-                    }
-                };
-                value.ApplyTo(this);
+                value.Follow(this, () => _appearance);
             }
         }
 

@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Appearance = new Appearance();
-            Appearance.Changed += (sender, e) => Appearance.ApplyTo(this);
+            Appearance.Follow(this, () => Appearance);
             ThumbAppearance = new Appearance();
             TrackAppearance = new Appearance();
             MidpointSettings = new MidpointSettings();

@@ -215,9 +215,24 @@ namespace Infragistics.Win
         }
 
         /// <summary>
-        /// Gives the control the colours and font of this appearance.
+        /// Gives the control this appearance, and its changes while the control still has it (current).
         /// </summary>
-        internal void ApplyTo(System.Windows.Forms.Control control)
+        internal void Follow(System.Windows.Forms.Control control, Func<Appearance> current)
+        {
+            Changed += (sender, e) =>
+            {
+                if (current() == this)
+                {
+                    ApplyTo(control);
+                }
+            };
+            ApplyTo(control);
+        }
+
+        /// <summary>
+        /// Gives the control the colours and font of this appearance, and a label or button its text alignment and image.
+        /// </summary>
+        private void ApplyTo(System.Windows.Forms.Control control)
         {
             if (!_backColor.IsEmpty)
             {
@@ -234,6 +249,18 @@ namespace Infragistics.Win
             if (FontData.Bold != DefaultableBoolean.Default || FontData.Strikeout != DefaultableBoolean.Default || FontData.SizeInPoints > 0)
             {
                 control.Font = FontData.ApplyTo(control.Font);
+            }
+            System.Windows.Forms.Label label = control as System.Windows.Forms.Label;
+            if (label != null)
+            {
+                label.TextAlign = TextAlign;
+                label.Image = _image as Image;
+            }
+            System.Windows.Forms.ButtonBase button = control as System.Windows.Forms.ButtonBase;
+            if (button != null)
+            {
+                button.TextAlign = TextAlign;
+                button.Image = _image as Image;
             }
         }
 
