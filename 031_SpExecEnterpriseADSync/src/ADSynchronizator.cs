@@ -6,6 +6,7 @@ using Zentevik.GALNENIA.SpeechExec.Core;
 
 using SpExec.Enterprise.ADSync.Common;
 using SpExec.Enterprise.ConfigurationRoot;
+using Storage = SpExec.Enterprise.ConfigurationRoot.Storage;
 
 using Trace = Zentevik.GALNENIA.SpeechExec.Trace;
 
@@ -147,7 +148,7 @@ namespace SpExec.Enterprise.ADSync
             var groupsList = new Dictionary<Storage.GroupRole, Dictionary<string, ADUser[]>>
             {
                 { Storage.GroupRole.Author, authorGroupsWithUsers },
-                { Storage.GroupRole.Transcriber, transGroupsWithUsers }
+                { Storage.GroupRole.Transcriptionist, transGroupsWithUsers }
             };
             SortedSet<string> usersInGroup = new SortedSet<string>();
             SortedSet<string> uniqueAdUsers = new SortedSet<string>();
