@@ -14,6 +14,10 @@ using Zentevik.GALNENIA.SpeechExec.Common.Constants;
 using Zentevik.GALNENIA.SpeechExec.Common.SystemSettings.SettingItems;
 using Xunit;
 
+// Mono's WinForms hangs now and then when test classes drive controls on two threads at once (these tests and the
+// RichTextBox ones): the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ClientApps.Tests
 {
     // One class: the WinForms tests run one after another on the X display.
