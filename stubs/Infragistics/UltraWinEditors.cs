@@ -161,7 +161,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public TrackBarViewStyle ViewStyle { get; set; }
 
-        public int ThumbOffset { get; set; }
+        public Point ThumbOffset { get; set; }
 
         public int TrackThickness { get; set; }
 

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Zentevik.GALNENIA.SpeechExec;
 using SpeechExec.Core.UI.WinForms.Styling;
+using Trace = Zentevik.GALNENIA.SpeechExec.Trace;
 
 namespace SpeechExec.Recognition.SpeechKit.UI.Controls
 {

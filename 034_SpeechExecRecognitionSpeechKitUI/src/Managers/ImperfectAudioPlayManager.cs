@@ -91,7 +91,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Managers
 		{
 			Trace.LogEnter("ImperfectAudioPlayManager", "AudioManager_AudioStateChange", "{0}", state);
 
-			if (state == SpExec.Recorder.Types.Audio.AudioState.Stop)
+			if (state == SpExec.Recorder.Types.Audio.AudioState.Stopped)
 			{
 				Stop( true );
 			}
@@ -267,7 +267,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Managers
 
 				var savedAudioState = _audioState;
 
-				if (_audioState != SpExec.Recorder.Types.Audio.AudioState.Stop)
+				if (_audioState != SpExec.Recorder.Types.Audio.AudioState.Stopped)
 				{
 					// because of false fast-rew/ffwd position changed notification
 					try
@@ -279,7 +279,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Managers
 
 					if (stopDoneByUser)
 					{
-						_audioState = SpExec.Recorder.Types.Audio.AudioState.Stop;
+						_audioState = SpExec.Recorder.Types.Audio.AudioState.Stopped;
 					}
 				}
 
@@ -288,7 +288,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Managers
 					_audioManager.Stop();
 				}
 
-				if (savedAudioState != SpExec.Recorder.Types.Audio.AudioState.Stop)
+				if (savedAudioState != SpExec.Recorder.Types.Audio.AudioState.Stopped)
 				{
 					if (stopDoneByUser)
 					{

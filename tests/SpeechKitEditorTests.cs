@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SpeechExec.Recognition.SpeechKit.UI.Controls;
+using SpeechExec.Recognition.SpeechKit.UI.Managers;
+using SpExec.Recorder.Types.Audio;
+using Zentevik.GALNENIA.SpeechExec.AudioManager;
+using Zentevik.GALNENIA.SpeechExec.Common.EventHandling;
+using Xunit;
+
+namespace ClientApps.Tests
+{
+    public class SpeechKitEditorTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "SpeechKitEditorTests_" + Guid.NewGuid().ToString("N"));
+
+        public SpeechKitEditorTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        /// <summary>
+        /// A mono 16-bit PCM WAV file of a 440 Hz tone at half of full scale.
+        /// </summary>
+        private string WriteTone(int seconds)
+        {
+            const int rate = 8000;
+            string path = Path.Combine(_folder, "dictation.wav");
+            using (var writer = new BinaryWriter(File.Create(path)))
+            {
+                int dataLength = seconds * rate * 2;
+                writer.Write("RIFF".ToCharArray());
+                writer.Write(36 + dataLength);
+                writer.Write("WAVEfmt ".ToCharArray());
+                writer.Write(16);
+                writer.Write((short)1);
+                writer.Write((short)1);
+                writer.Write(rate);
+                writer.Write(rate * 2);
+                writer.Write((short)2);
+                writer.Write((short)16);
+                writer.Write("data".ToCharArray());
+                writer.Write(dataLength);
+                for (int i = 0; i < seconds * rate; i++)
+                {
+                    writer.Write((short)(16384 * Math.Sin(2 * Math.PI * 440 * i / rate)));
+                }
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// Waits for what the player's events bring about, handling the window messages meanwhile.
+        /// </summary>
+        private static void WaitFor(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < 10000, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private static string LabelText(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true)[0].Text;
+        }
+
+        [Fact]
+        public void CorrectionPlayerPlaysStopsWindsAndMovesHomeAndEndWithTheAudioPositionPanelFollowing()
+        {
+            string wav = WriteTone(65);
+            SynchronizationContext previousContext = SynchronizationContext.Current;
+            // the host's UI thread: the player's events come through its messages
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var form = new Form();
+            var panel = new AudioPositionPanel();
+            form.Controls.Add(panel);
+            form.Show();
+            var audioManager = new AudioManager();
+            ImperfectAudioPlayManager player = ImperfectAudioPlayManager.I;
+            int level = 0;
+            Action<int> showPosition = position => panel.AudioPosition = position;
+            Action<int> showLevel = volume => level = Math.Max(level, volume);
+            var states = new List<AudioState>();
+            VoidDelegate addState = () => states.Add(player.AudioState);
+            Action<string> call = name => typeof(ImperfectAudioPlayManager)
+                .GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(player, null);
+            player.Initialize(audioManager);
+            player.AudioPositionChanged += showPosition;
+            player.VolumeLevelChanged += showLevel;
+            player.AudioStateChange += addState;
+            try
+            {
+                player.Open(wav, null);
+                panel.AudioLength = player.SoundLength;
+                Assert.Equal(65000, panel.AudioLength);
+                Assert.Equal("01:05", LabelText(panel, "lblAudioPositionEnd"));
+                Assert.Equal("00:00", LabelText(panel, "lblAudioPositionCurrent"));
+
+                player.StartPlay();
+                WaitFor(() => player.AudioState == AudioState.Playing && panel.AudioPosition >= 300 && level > 0);
+                Assert.InRange(level, 45, 55);
+                player.Stop(true);
+                Assert.Equal(AudioState.Stopped, player.AudioState);
+                Application.DoEvents();
+                int stoppedAt = panel.AudioPosition;
+                Thread.Sleep(300);
+                Application.DoEvents();
+                Assert.Equal(stoppedAt, panel.AudioPosition);
+
+                player.StartFastForward();
+                WaitFor(() => player.AudioState == AudioState.FastForwarding && panel.AudioPosition >= stoppedAt + 3000);
+                player.Stop(true);
+                int woundTo = audioManager.SoundPosition;
+                player.StartFastRewind();
+                WaitFor(() => player.AudioState == AudioState.FastReversing && panel.AudioPosition <= woundTo - 2000);
+                player.Stop(true);
+
+                call("GotoEnd");
+                WaitFor(() => panel.AudioPosition == 65000);
+                Assert.Equal("01:05", LabelText(panel, "lblAudioPositionCurrent"));
+                call("GotoHome");
+                WaitFor(() => panel.AudioPosition == 0);
+                Assert.Equal("00:00", LabelText(panel, "lblAudioPositionCurrent"));
+
+                // playing to the end stops by itself
+                audioManager.SoundPosition = 64800;
+                states.Clear();
+                player.StartPlay();
+                WaitFor(() => states.Count == 2);
+                Assert.Equal(new[] { AudioState.Playing, AudioState.Stopped }, states.ToArray());
+                Assert.Equal(65000, audioManager.SoundPosition);
+            }
+            finally
+            {
+                player.AudioPositionChanged -= showPosition;
+                player.VolumeLevelChanged -= showLevel;
+                player.AudioStateChange -= addState;
+                player.Close();
+                player.DeInitialize();
+                form.Dispose();
+                SynchronizationContext.SetSynchronizationContext(previousContext);
+            }
+        }
+    }
+}
