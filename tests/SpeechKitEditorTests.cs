@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using SpeechExec.Recognition.SpeechKit.UI.Controls;
+using SpeechExec.Recognition.SpeechKit.UI.Forms;
 using SpeechExec.Recognition.SpeechKit.UI.Managers;
 using SpExec.Recorder.Types.Audio;
 using Zentevik.GALNENIA.SpeechExec.AudioManager;
@@ -152,6 +157,83 @@ namespace ClientApps.Tests
                 player.DeInitialize();
                 form.Dispose();
                 SynchronizationContext.SetSynchronizationContext(previousContext);
+            }
+        }
+
+        /// <summary>
+        /// Shows the apply-template dialog over the files of a folder and lets the user's part run once it is shown.
+        /// </summary>
+        private static DialogResult ShowTemplates(FrmApplyTemplate dialog, string folder, Action<UltraGrid> choose)
+        {
+            dialog.Initialize(Directory.GetFiles(folder));
+            var grid = (UltraGrid)dialog.Controls.Find("griTemplates", true)[0];
+            Exception error = null;
+            dialog.Shown += (sender, e) =>
+            {
+                try
+                {
+                    choose(grid);
+                }
+                catch (Exception exception)
+                {
+                    error = exception;
+                    dialog.Close();
+                }
+            };
+            DialogResult result = dialog.ShowDialog();
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+            return result;
+        }
+
+        private static string FileName(UltraGridRow row)
+        {
+            return (string)((DataRowView)row.ListObject)["FileName"];
+        }
+
+        [Fact]
+        public void ApplyTemplateDialogListsTheRtfFilesOfAFolderAndReturnsTheOneChosen()
+        {
+            string templates = Directory.CreateDirectory(Path.Combine(_folder, "Templates")).FullName;
+            File.WriteAllText(Path.Combine(templates, "Letter.rtf"), @"{\rtf1 Letter}");
+            File.WriteAllText(Path.Combine(templates, "Report.rtf"), @"{\rtf1 Report}");
+            File.WriteAllText(Path.Combine(templates, "Notes.txt"), "not a template");
+            string[] listed = null, headers = null;
+            using (var dialog = new FrmApplyTemplate())
+            {
+                DialogResult result = ShowTemplates(dialog, templates, grid =>
+                {
+                    listed = grid.Rows.Select(FileName).OrderBy(name => name).ToArray();
+                    headers = grid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Select(column => column.HeaderText).ToArray();
+                    grid.Selected.Rows.All = grid.Rows.Where(row => FileName(row) == "Report").ToArray();
+                    ((Button)dialog.AcceptButton).PerformClick();
+                });
+
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(new[] { "Letter", "Report" }, listed);
+                Assert.Equal(new[] { "Name", "Folder" }, headers);
+                Assert.Equal(Path.Combine(templates, "Report.rtf"), dialog.SelectedTemplateFilePath);
+            }
+
+            // a folder without templates: nothing to choose, applying does nothing and only cancelling ends the dialog
+            string empty = Directory.CreateDirectory(Path.Combine(_folder, "Empty")).FullName;
+            File.WriteAllText(Path.Combine(empty, "Notes.txt"), "not a template");
+            int rows = -1;
+            using (var dialog = new FrmApplyTemplate())
+            {
+                DialogResult result = ShowTemplates(dialog, empty, grid =>
+                {
+                    rows = grid.Rows.Count;
+                    ((Button)dialog.AcceptButton).PerformClick();
+                    Assert.True(dialog.Visible);
+                    ((Button)dialog.CancelButton).PerformClick();
+                });
+
+                Assert.Equal(DialogResult.Cancel, result);
+                Assert.Equal(0, rows);
+                Assert.Null(dialog.SelectedTemplateFilePath);
             }
         }
     }

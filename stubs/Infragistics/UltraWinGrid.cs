@@ -652,6 +652,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid()
         {
             AutoGenerateColumns = false;
+            // no row for adding until a layout allows it (Mono's grid would add an empty item to a data view at once)
+            AllowUserToAddRows = false;
             DisplayLayout = new UltraGridLayout(this);
             Selected = new Selected(new SelectedCollection<UltraGridRow>(GetSelectedRows, SelectRows), new UltraGridCell[0]);
         }
@@ -773,7 +775,7 @@ namespace Infragistics.Win.UltraWinGrid
                 band = new UltraGridBand(_dataMember, -1) { IsGenerated = true };
                 if (_dataSource != null)
                 {
-                    foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(_dataSource, _dataMember, null))
+                    foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(ListBindingHelper.GetList(_dataSource, _dataMember)))
                     {
                         band.Columns.AddRange(new object[] { new UltraGridColumn(property.Name) });
                     }
