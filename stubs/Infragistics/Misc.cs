@@ -92,17 +92,26 @@ namespace Infragistics.Win.Misc
     /// </summary>
     public class UltraPanel : Panel
     {
+        private Appearance _appearance;
+
         public UltraPanel()
         {
             ClientArea = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent };
             Controls.Add(ClientArea);
             Appearance = new Appearance();
-            Appearance.Follow(this, () => Appearance);
         }
 
         public Panel ClientArea { get; private set; }
 
-        public Appearance Appearance { get; private set; }
+        public Appearance Appearance
+        {
+            get { return _appearance; }
+            set
+            {
+                _appearance = value;
+                value.Follow(this, () => _appearance);
+            }
+        }
 
         public new UIElementBorderStyle BorderStyle { get; set; }
 

@@ -211,7 +211,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
             {
                 // Recorder specific bindings
 
-                InitializeUI(EditorType.PDP);
+                InitializeUI(EditorType.Recorder);
 
                 recorderVM.UIUpdateNeeded += UIUpdateNeeded;
                 recorderVM.ErrorOccuredDuringAudioCommand += AudioCommandErrorOccured;
@@ -256,7 +256,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
             {
                 // Autotext editor specific bindings
 
-                InitializeUI(EditorType.CATE);
+                InitializeUI(EditorType.AutotextEditor);
 
                 autotextEditorVM.BeforeJumppointAdded += BeforeJumpPointAdded;
 
@@ -499,7 +499,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
             recognitionToolbar.InitializeUI(RecognizerType.SpeechMagic, editorType);
 
             panFinishAndSaveAsDraft.Visible = false;
-            recognitionToolbar.SetButtonText(Command.Cancel, editorType == EditorType.PDP ? SpeechExec.Recognition.UI.Common.Resources.ToolbarStrings.TOOL_CAPTION_CANCEL : SpeechExec.Recognition.UI.Common.Resources.ToolbarStrings.TOOL_CAPTION_CLOSE);
+            recognitionToolbar.SetButtonText(Command.Cancel, editorType == EditorType.Recorder ? SpeechExec.Recognition.UI.Common.Resources.ToolbarStrings.TOOL_CAPTION_CANCEL : SpeechExec.Recognition.UI.Common.Resources.ToolbarStrings.TOOL_CAPTION_CLOSE);
 
             dictationPropertiesElementHost.DataBindings.Clear();
 
@@ -549,11 +549,11 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
         {
             Trace.LogEnter("SpeechMagicRecorderControl", nameof(UpdateFormattingSettings));
 
-            recognitionToolbar.SetChecked(RtfCommand.AlignLeft, rtf.SelectionAlignment == HorizontalAlignment.Left);
-            recognitionToolbar.SetChecked(RtfCommand.Centered, rtf.SelectionAlignment == HorizontalAlignment.Center);
-            recognitionToolbar.SetChecked(RtfCommand.AlignRight, rtf.SelectionAlignment == HorizontalAlignment.Right);
+            recognitionToolbar.SetChecked(RtfCommand.LeftAlign, rtf.SelectionAlignment == HorizontalAlignment.Left);
+            recognitionToolbar.SetChecked(RtfCommand.CenterAlign, rtf.SelectionAlignment == HorizontalAlignment.Center);
+            recognitionToolbar.SetChecked(RtfCommand.RightAlign, rtf.SelectionAlignment == HorizontalAlignment.Right);
 
-            recognitionToolbar.SetChecked(RtfCommand.BulletList, rtf.SelectionBullet);
+            recognitionToolbar.SetChecked(RtfCommand.Bullet, rtf.SelectionBullet);
         }
 
         private void UpdateCutCopyPasteMerge()
@@ -956,7 +956,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
                         switch (result)
                         {
                             case (int)DialogResult.Yes: // Save autotext.
-                                DataContextAsTemplateEditorVM.ExecuteCommand(Command.SaveAutotext);
+                                DataContextAsTemplateEditorVM.ExecuteCommand(Command.Save);
                                 break;
 
                             case (int)DialogResult.No: // Discard changes.
@@ -1076,54 +1076,54 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
             
             switch (item)
             {
-                case Command.NativeSetVolume:
+                case Command.Volume:
                     ShowSliderCtrl(enAudioType.Volume);
                     break;
 
-                case Command.NativeIncreaseVolume:
+                case Command.VolumeIncrease:
                     SetGlobalWaveVolumeSafe(true);
                     break;
 
-                case Command.NativeDecreaseVolume:
+                case Command.VolumeDecrease:
                     SetGlobalWaveVolumeSafe(false);
                     break;
 
-                case Command.MoveToFirstChar:
+                case Command.Home:
                     rtf.SelectionStart = 0;
                     rtf.Focus();
                     break;
 
-                case Command.MoveToLastChar:
+                case Command.End:
                     rtf.SelectionStart = rtf.TextLength;
                     rtf.Focus();
                     break;
 
-                case Command.NativeStart:
-                case Command.NativeStartAudio:
+                case Command.Record:
+                case Command.DirectRecord:
                     StartVolumeCheckTimer();
                     _dataContext.ExecuteCommand(item);
                     break;
 
-                case Command.NativeStop:
+                case Command.Stop:
                     StopVolumeCheckTimer();
                     _dataContext.ExecuteCommand(item);
                     break;
 
-                case Command.SaveAutotext:
+                case Command.Save:
                     _dataContext.ExecuteCommand(item);
 
                     IsDirty = false;
 
                     break;
 
-                case Command.ToggleCommandMode:
+                case Command.SwitchUIMode:
                     if (DataContextAsRecorderVM != null)
                     {
                         DataContextAsRecorderVM.IsDisplayingCompactToolbar = !recognitionToolbar.IsInCompactMode;
                     }
                     break;
 
-                case Command.NativeNextSpeechmagicField:
+                case Command.NextField:
                     _dataContext.ExecuteCommand(item);
                     rtf.SelectionStart += 1;
                     rtf.Focus();
@@ -1161,22 +1161,22 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
                     SetFontStyle(System.Drawing.FontStyle.Strikeout, value, updateUI: false);
                     break;
 
-                case RtfCommand.BulletList:
+                case RtfCommand.Bullet:
                     rtf.SelectionBullet = value;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignLeft:
+                case RtfCommand.LeftAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Left;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.Centered:
+                case RtfCommand.CenterAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Center;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignRight:
+                case RtfCommand.RightAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Right;
                     UpdateFormattingSettings();
                     break;
@@ -1234,7 +1234,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
         {
             Trace.LogEnter("SpeechMagicRecorderControl", nameof(btnSendForCorrection_Click));
 
-            recognitionToolbar_NonRtfToolClick(Command.SendForCorrection);
+            recognitionToolbar_NonRtfToolClick(Command.SendToCorrection);
         }
 
         private void CheckVolumeTimerTick(object sender, EventArgs e)
@@ -1407,13 +1407,13 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
         {
             get 
             {
-                return recognitionToolbar.GetEnabled(Command.SaveAutotext);
+                return recognitionToolbar.GetEnabled(Command.Save);
             }
             set
             {
                 if (IsSaveToolbarItemEnabled != value)
                 {
-                    recognitionToolbar.SetEnable(Command.SaveAutotext, value);
+                    recognitionToolbar.SetEnable(Command.Save, value);
                 }
             }
         }

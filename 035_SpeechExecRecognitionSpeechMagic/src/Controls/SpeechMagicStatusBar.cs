@@ -8,6 +8,7 @@ using Zentevik.GALNENIA.SpeechExec;
 using SpeechExec.Core.UI.WinForms.Interfaces;
 using SpeechExec.Core.UI.WinForms.Styling;
 using SpeechExec.Recognition.SpeechMagic.UI.Controls;
+using SpeechExec.Recognition.UI.Common.Controls;
 
 
 using SpeechExec.Recognition.UI.Common.Resources;

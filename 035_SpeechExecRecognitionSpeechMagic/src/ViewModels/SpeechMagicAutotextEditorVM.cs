@@ -39,7 +39,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
             Trace.LogEnter(nameof(SpeechMagicAutotextEditorVM), nameof(Initialize));
 
             InsertJumppoint insertJumpointCommand;
-            if (this.CommandExecutor.TryGetCommand(Command.EditInsertJumpPoint, out insertJumpointCommand))
+            if (this.CommandExecutor.TryGetCommand(Command.InsertJumppoint, out insertJumpointCommand))
             {
                 insertJumpointCommand.BeforeJumppointAdded += jumppoint =>
                     {
@@ -55,7 +55,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
             this.AutotextProperties.Context.PropertyChanged += this.Context_PropertyChanged;
 
             CommandBase saveCommand;
-            if (this.CommandExecutor.TryGetCommand(Command.FileSave, out saveCommand))
+            if (this.CommandExecutor.TryGetCommand(Command.Save, out saveCommand))
             {
                 saveCommand.AddPropertyDependecy(this.AutotextProperties, x => x.IsValid, x => x.IsEnabled);
             }            
@@ -70,7 +70,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
             this.Window.DataContext = this;
         }
         
-        internal override EditorType EditorType => EditorType.TextEditor;
+        internal override EditorType EditorType => EditorType.AutotextEditor;
 
         public IAutotextEditorSession AutotextEditorSession => this.Session as IAutotextEditorSession;
 
@@ -98,8 +98,8 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
                 case RtfCommand.Bold:
                 case RtfCommand.Italic:
                 case RtfCommand.Underline:
-                case RtfCommand.OrderedList:
-                case RtfCommand.UnorderedList:
+                case RtfCommand.Numbering:
+                case RtfCommand.Bullet:
                     return true;
 
                 case RtfCommand.Font:

@@ -14,27 +14,19 @@ using SpeechExec.Recognition.UI.Common.Styling;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Media;
-using Zentevik.GALNENIA.SpeechExec.Recognition.BasicUI.ViewModels.Foundation;
 using SpExec.Controls.Wpf.Common.ViewModels;
 using SpExec.Core.UI.Wpf.Interfaces;
 using SpeechExec.Recognition.Common.Enums.SpeechMagic;
-using SpeechExec.Recognition.Interfaces;
-using SpeechExec.Recognition.Interfaces.ReportingTool;
 using SpeechExec.Recognition.SpeechMagic.UI.Common.ViewModels;
 using SpeechExec.Recognition.SpeechMagic.UI.Helpers;
-using SpeechExec.Recognition.SpeechMagic.UI.Infrastructure;
 using SpeechExec.Recognition.SpeechMagic.UI.Properties;
 using SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio;
-using SpeechExec.Recognition.SpeechMagic.UI.Views;
 using SpeechExec.Recognition.UI.Common;
 using SpeechExec.Recognition.UI.Common.Enums;
 using SpeechExec.Recognition.UI.Common.EventArgs;
 using SpeechExec.Recognition.UI.Common.Helpers;
-using SpeechExec.Recognition.UI.Common.Infrastructure.Interfaces;
-using SpeechExec.Recognition.UI.Common.Interfaces;
 using SpeechExec.Recognition.UI.Common.Resources;
 using SpeechExec.Recognition.UI.Common.ViewModel;
-using ApplicationCommand = SpeechExec.Recognition.UI.Common.ViewModel.ApplicationCommand;
 using Color = System.Drawing.Color;
 
 
@@ -316,12 +308,12 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
             ToolbarStateVM = new ToolbarStateVM(AudioCommandExecutor.Concat(CommandExecutor));
 
             //Synchronization border blink timer
-            _timerBorderColorUpdate = ObjectFactory.GetInstance<ThreadingTimerWrapper>();
+            _timerBorderColorUpdate = ObjectFactory.GetInstance<ThreadingTimerWrapper>(false);
             _timerBorderColorUpdate.Initialize(UpdateRtfBorderColorDisplayingState);
 
             //AutoSave timer
             IsAutoSaveEnabled = true;
-            _timerAutoSave = ObjectFactory.GetInstance<ThreadingTimerWrapper>();
+            _timerAutoSave = ObjectFactory.GetInstance<ThreadingTimerWrapper>(false);
             _timerAutoSave.Initialize(AutoSaveDictation);
 
             //Dictation properties
@@ -522,7 +514,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
                             Thread.Sleep(100);
                         }
 
-                        if (e.Action == Command.Exit)
+                        if (e.Action == Command.Finish)
                         {
                             TempAudioFilePathForAdaptation = RecorderSession.ExportAndRegisterSessionForAdaptation();
                         }
@@ -711,7 +703,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
             // Согласно FS_Стандартные_Задачи_редактора_диктовок_в_SpeechMagicRecorder
             // При распознавании команды ВыходИзРежимаКоманда - диалог перехода из командного режима в режим распознавания диктовки должен быть отменен.
             // 300: Exit of command mode.
-            if ((int)vocalCommandId == 300 && AudioCommandExecutor.TryGetCommand<AudioCommandBase>(Command.SMExitCommandMode, out var audioCommand))
+            if ((int)vocalCommandId == 300 && AudioCommandExecutor.TryGetCommand<AudioCommandBase>(Command.CommandModeStop, out var audioCommand))
             {
                 audioCommand.AddToProcessor(false);
             }

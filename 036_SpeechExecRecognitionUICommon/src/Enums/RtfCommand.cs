@@ -49,6 +49,7 @@ namespace SpeechExec.Recognition.UI.Common.Enums
         Justified,
         Font,
         SelectAll,
-        AllowRedo
+        AllowRedo,
+        DeleteText
     }
 }

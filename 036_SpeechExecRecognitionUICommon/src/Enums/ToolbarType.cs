@@ -15,7 +15,7 @@ namespace SpeechExec.Recognition.UI.Common.Enums
         Toolbar_Settings = 4,
         Toolbar_Edit = 5,
         Toolbar_Format = 6,
-        [OnlyAvailableFor(RecognizerType.SpeechKit, EditorType.AutotextEditor)]
+        [OnlyAvailableFor(RecognizerType.SpeechMagic, EditorType.AutotextEditor)]
         Toolbar_Jumppoints = 7
     }
 }

@@ -36,7 +36,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.AutotextProperties
             _name.HasCueBanner = false;
 
             //dictation properties
-            _context = ObjectFactory.GetInstance<ContextProperty>();
+            _context = ObjectFactory.GetInstance<ContextProperty>(false);
             _context.PropertyChanged += ContextChanged;
             _context.ValidationNeeded += ValidateAutotext;
             

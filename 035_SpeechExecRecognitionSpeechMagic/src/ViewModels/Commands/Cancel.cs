@@ -5,7 +5,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands
     using SpeechExec.Recognition.UI.Common.Enums;
 
     
-    [ImplementCommand(Command.FileExit)]
+    [ImplementCommand(Command.Cancel)]
     internal class Cancel : CommandBase
     {
         public Cancel(SpeechMagicEditorVMBase parentVM)

@@ -5,7 +5,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands
     using SpeechExec.Recognition.UI.Common.Enums;
 
     
-    [ImplementCommand(Command.FieldGotoNextJumpPoint)]
+    [ImplementCommand(Command.NextField)]
     internal class NextField : CommandBase
     {
         public NextField(SpeechMagicEditorVMBase parentVM)

@@ -5,7 +5,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands
     using SpeechExec.Recognition.UI.Common.Enums;
 
     
-    [ImplementCommand(Command.FieldGotoPreviousJumpPoint)]
+    [ImplementCommand(Command.PreviousField)]
     internal class PreviousField : CommandBase
     {
         public PreviousField(SpeechMagicEditorVMBase parentVM)

@@ -8,7 +8,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
     using SpeechExec.Recognition.UI.Common.Enums;
     using SpeechExec.Recognition.UI.Common.ViewModel;
     
-    [OnlyAvailableFor(EditorType.DictationRecorder)]
+    [OnlyAvailableFor(EditorType.Recorder)]
     internal abstract class AudioCommandBase : ToolbarItemState
     {
         private Command _commandId;

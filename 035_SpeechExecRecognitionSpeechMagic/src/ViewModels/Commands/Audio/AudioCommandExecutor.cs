@@ -95,7 +95,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         #endregion
     }
 
-    [ImplementCommand(Command.TextCommand)]
+    [ImplementCommand(Command.CommandMode)]
     internal class CommandMode : AudioCommandBase
     {
         public CommandMode(IAudioCommandProcessor processor)
@@ -118,7 +118,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.TextCommandStop)]
+    [ImplementCommand(Command.CommandModeStop)]
     internal class CommandModeStop : AudioCommandBase
     {
         public CommandModeStop(IAudioCommandProcessor processor)
@@ -138,7 +138,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.FastRewindStop)]
+    [ImplementCommand(Command.RWDStop)]
     internal class FastRewindStop : AudioCommandBase
     {
         public FastRewindStop(IAudioCommandProcessor processor)
@@ -158,7 +158,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.RewindDictation)]
+    [ImplementCommand(Command.RWD)]
     internal class FastRewind : AudioCommandBase
     {
         public FastRewind(IAudioCommandProcessor processor)
@@ -190,7 +190,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.FastForwardStop)]
+    [ImplementCommand(Command.FWDStop)]
     internal class FastForwardStop : AudioCommandBase
     {
         public FastForwardStop(IAudioCommandProcessor processor)
@@ -210,7 +210,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.ForwardDictation)]
+    [ImplementCommand(Command.FWD)]
     internal class FastForward : AudioCommandBase
     {
         public FastForward(IAudioCommandProcessor processor)
@@ -242,7 +242,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.PlayPause)]
+    [ImplementCommand(Command.Play_Pause)]
     internal class PlayPause : AudioCommandBase
     {
         public PlayPause(IAudioCommandProcessor processor)
@@ -355,7 +355,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.DirectRecording)]
+    [ImplementCommand(Command.DirectRecord)]
     internal class DirectRecord : AudioCommandBase
     {
         public DirectRecord(IAudioCommandProcessor processor)
@@ -411,7 +411,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.PlayerfunctionPlay)]
+    [ImplementCommand(Command.Play)]
     internal class Play : AudioCommandBase
     {
         public Play(IAudioCommandProcessor processor)
@@ -446,7 +446,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Audio
         }
     }
 
-    [ImplementCommand(Command.PlayerfunctionRecord)]
+    [ImplementCommand(Command.Record)]
     internal class Record : AudioCommandBase
     {
         public Record(IAudioCommandProcessor processor)

@@ -5,7 +5,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Autotext
     using SpeechExec.Recognition.UI.Common.Enums;
 
     
-    [OnlyAvailableFor(EditorType.TextEditor)]
+    [OnlyAvailableFor(EditorType.AutotextEditor)]
     internal abstract class AutotextCommandBase : CommandBase
     {
         

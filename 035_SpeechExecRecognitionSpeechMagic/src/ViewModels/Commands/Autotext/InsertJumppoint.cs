@@ -5,7 +5,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Autotext
     using SpeechExec.Recognition.Common.Data.SpeechMagic;
     using SpeechExec.Recognition.UI.Common.Enums;
     
-    [ImplementCommand(Command.EditInsertJumpPoint)]
+    [ImplementCommand(Command.InsertJumppoint)]
     internal class InsertJumppoint : AutotextCommandBase
     {                
         public event Action<JumpPoint> BeforeJumppointAdded;

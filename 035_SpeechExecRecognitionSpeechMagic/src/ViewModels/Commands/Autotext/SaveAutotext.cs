@@ -4,7 +4,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Autotext
     using SpeechExec.Recognition.UI.Common.Enums;
 
     
-    [ImplementCommand(Command.FileSave)]
+    [ImplementCommand(Command.Save)]
     internal class SaveAutotext : AutotextCommandBase
     {
         

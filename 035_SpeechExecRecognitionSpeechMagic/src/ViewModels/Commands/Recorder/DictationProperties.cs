@@ -3,7 +3,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using Zentevik.GALNENIA.SpeechExec;
     using SpeechExec.Recognition.UI.Common.Enums;
     
-    [ImplementCommand(Command.EditDictationProperties)]
+    [ImplementCommand(Command.DictationProperties)]
     internal class DictationProperties : RecorderCommandBase
     {                
         public DictationProperties(SpeechMagicRecorderVM parentVM)

@@ -3,7 +3,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using Zentevik.GALNENIA.SpeechExec;
     using SpeechExec.Recognition.UI.Common.Enums;
 
-    [ImplementCommand(Command.EditEnd)]
+    [ImplementCommand(Command.End)]
     internal class End : RecorderCommandBase
     {        
         public End(SpeechMagicRecorderVM parentVM)

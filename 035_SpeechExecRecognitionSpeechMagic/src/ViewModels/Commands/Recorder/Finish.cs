@@ -3,7 +3,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using Zentevik.GALNENIA.SpeechExec;
     using SpeechExec.Recognition.UI.Common.Enums;
     
-    [ImplementCommand(Command.FileFinish)]
+    [ImplementCommand(Command.Finish)]
     internal class Finish : RecorderCommandBase
     {                        
         public Finish(SpeechMagicRecorderVM parentVM)

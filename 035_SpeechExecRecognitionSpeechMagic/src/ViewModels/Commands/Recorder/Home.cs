@@ -3,7 +3,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using Zentevik.GALNENIA.SpeechExec;
     using SpeechExec.Recognition.UI.Common.Enums;
 
-    [ImplementCommand(Command.EditHome)]
+    [ImplementCommand(Command.Home)]
     internal class Home : RecorderCommandBase
     {        
         public Home(SpeechMagicRecorderVM parentVM)

@@ -6,7 +6,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using SpeechExec.Recognition.UI.Common.Enums;
 
 
-    [OnlyAvailableFor(EditorType.DictationRecorder)]
+    [OnlyAvailableFor(EditorType.Recorder)]
     internal abstract class RecorderCommandBase : CommandBase
     {
         public RecorderCommandBase(SpeechMagicRecorderVM parentVM)
@@ -39,10 +39,14 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
                     case RecognitionState.FailoverMicrophone:
                     case RecognitionState.DirectShowMicrophone:
                     case RecognitionState.MediaPlayer:
+                    case RecognitionState.Recording:
+                    case RecognitionState.RecordStandby:
+                    case RecognitionState.CommandStandby:
+                    case RecognitionState.Listening:
                         switch (this.Id)
                         {
-                            case Command.EditHome:
-                            case Command.EditEnd:
+                            case Command.Home:
+                            case Command.End:
                             case Command.AudioSetup:
                             case Command.SpeechAccuracyTrainer:
                                 return false;
@@ -57,6 +61,8 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
                     case RecognitionState.Off:
                     case RecognitionState.MediaFile:
                     case RecognitionState.Repaired:
+                    case RecognitionState.Stopped:
+                    case RecognitionState.Inserted:
                         return true;
 
                     default:

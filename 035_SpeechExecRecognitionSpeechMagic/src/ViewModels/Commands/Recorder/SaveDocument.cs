@@ -3,7 +3,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using Zentevik.GALNENIA.SpeechExec;
     using SpeechExec.Recognition.UI.Common.Enums;
     
-    [ImplementCommand(Command.FileSave)]
+    [ImplementCommand(Command.Save)]
     internal class SaveDocument : RecorderCommandBase
     {                        
         private string _documentPath;

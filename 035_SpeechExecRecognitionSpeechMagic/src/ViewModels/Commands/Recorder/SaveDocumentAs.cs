@@ -6,7 +6,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
     using SpeechExec.Recognition.UI.Common.Enums;
     using SpExec.Core.UI.Wpf.Interfaces;
     
-    [ImplementCommand(Command.FileSaveAs)]
+    [ImplementCommand(Command.SaveAs)]
     internal class SaveDocumentAs : RecorderCommandBase
     {                        
         public SaveDocumentAs(SpeechMagicRecorderVM parentVM)
