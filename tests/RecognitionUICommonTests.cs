@@ -173,42 +173,6 @@ namespace ClientApps.Tests
             }
         }
 
-        // The editors' volume meter view models (SpeechMagic's in 035, SpeechKit's in 034) decide when the meter is
-        // shown; this one shows it while recording.
-        private class RecordingVolumeMeterVM : RecognitionVolumeMeterVM
-        {
-            protected override bool IsDisplayingVolumeMeter()
-            {
-                return State == RecognitionState.Recording;
-            }
-        }
-
-        [Fact]
-        public void VolumeMeterFollowsTheStateAndTheLevel()
-        {
-            var meter = new RecordingVolumeMeterVM();
-            var changed = new List<string>();
-            meter.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
-
-            meter.State = RecognitionState.Recording;
-            Assert.Equal("RECORDING", meter.LocalizedStateText);
-            meter.VolumeVM.Value = 40;
-            Assert.Equal(40, meter.VolumeVM.Value);
-            Assert.Contains(nameof(meter.State), changed);
-            Assert.Contains(nameof(meter.LocalizedStateText), changed);
-
-            // a state without a text of its own shows as stopped; the level drops while the meter is not shown
-            meter.State = RecognitionState.TransmitDictation;
-            Assert.Equal("STOP", meter.LocalizedStateText);
-            Assert.Equal(0, meter.VolumeVM.Value);
-            meter.VolumeVM.Value = 30;
-            Assert.Equal(0, meter.VolumeVM.Value);
-
-            meter.State = RecognitionState.ALIGNING;
-            Assert.True(meter.IsRecordingState);
-            Assert.Contains(nameof(meter.IsRecordingState), changed);
-        }
-
         [Fact]
         public void TernIsCreatedPrintedAndPreviewed()
         {

@@ -5,9 +5,13 @@ namespace SpExec.Property.DataTypes
     /// </summary>
     public class StringPropertyDataType
     {
-        public bool IsValid(object value)
+        /// <summary>
+        /// The text of a value: no value is the empty text; a value of another type is no text.
+        /// </summary>
+        public bool TryConvert(object value, out object text)
         {
-            return value is string;
+            text = value ?? string.Empty;
+            return text is string;
         }
     }
 }

@@ -47,10 +47,13 @@ namespace SpeechExec.Recognition.SpeechMagic.Sessions
             }
         }
 
+        /// <summary>
+        /// Whether a jump point of the autotext has a name (an unnamed one shows "...").
+        /// </summary>
         public bool HasAnyNamedJumppoint()
         {
             return Document.GetAreas(AreaType.JumpPoint, false).Cast<IArea>()
-                .Any(area => !string.IsNullOrEmpty(area[AttributeKeyNames.DisplayName]));
+                .Any(area => !string.IsNullOrEmpty(area[AttributeKeyNames.DisplayName]) && area[AttributeKeyNames.DisplayName] != "...");
         }
 
         public void InsertJumppoint(JumpPoint jumpPoint)

@@ -23,8 +23,7 @@ namespace SpExec.Property.UI.ViewModels
         protected object _Value;
 
         /// <summary>
-        /// Whether the last value set passed the check of the property's data type; the derived properties check
-        /// such a value further.
+        /// Whether the last value set passed the check of the property's data type and was cleared of errors.
         /// </summary>
         protected bool _ValueCleared;
 
@@ -90,9 +89,19 @@ namespace SpExec.Property.UI.ViewModels
         [NotNotifyProperty]
         public bool IsEditableList { get; set; }
 
+        /// <summary>
+        /// Converts the value to the property's data type; a value that converts is cleared of the errors of the
+        /// value before it, and the derived properties check it further.
+        /// </summary>
         protected virtual void ValidateValue()
         {
-            _ValueCleared = _dataType.IsValid(_Value);
+            object converted;
+            _ValueCleared = _dataType.TryConvert(_Value, out converted);
+            if (_ValueCleared)
+            {
+                _Value = converted;
+                ClearError(_ValueChangedArgs.PropertyName);
+            }
         }
     }
 }

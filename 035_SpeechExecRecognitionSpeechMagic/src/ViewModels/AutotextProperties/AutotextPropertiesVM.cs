@@ -195,6 +195,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.AutotextProperties
                             IsDirty = false;
                         }
 
+                        UpdateValidity();
                         _context.IsUpdatingContext = false;
                         _name.IsEnabled = true;
                         _phoneticTranscription.IsEnabled = !string.IsNullOrEmpty(_name.Name);
