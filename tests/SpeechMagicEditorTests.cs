@@ -27,12 +27,6 @@ namespace ClientApps.Tests
     /// </summary>
     public class SpeechMagicEditorTests
     {
-        public SpeechMagicEditorTests()
-        {
-            // the test's thread stands for the UI thread: what is continued "in the current context" comes back to it
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-        }
-
         /// <summary>
         /// The editor's rich text box (SpeechMagicRichTextBox, the IRtfEditor that the editor control hands to the
         /// sessions), with its window.
@@ -43,6 +37,15 @@ namespace ClientApps.Tests
             RichTextBox editor = (RichTextBox)Activator.CreateInstance(type, true);
             IntPtr handle = editor.Handle;
             return editor;
+        }
+
+        /// <summary>
+        /// The autotext's properties generate phonetic transcriptions in the background and go on "in the current
+        /// context": here the thread pool's (Mono's WinForms context posts to the thread that first made one).
+        /// </summary>
+        private static void ContinueOnThreadPool()
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Threading.SynchronizationContext());
         }
 
         /// <summary>
@@ -112,6 +115,7 @@ namespace ClientApps.Tests
             var session = new AutotextEditorSession(existing);
             var autotext = new Autotext { Level = AutotextLevel.App };
             session.OpenAutotextInUIThread((IRtfEditor)NewEditor(), autotext);
+            ContinueOnThreadPool();
             var properties = new AutotextPropertiesVM(autotext, session);
             properties.Initialize(new[] { "General", "Cardiology" }, existing);
             IDictationProperty name = properties.Properties[0];
@@ -165,6 +169,7 @@ namespace ClientApps.Tests
             var autotext = new Autotext { Name = "Referral", Context = "General", PhoneticTranscription = "referral" };
             RichTextBox editor = NewEditor();
             session.OpenAutotextInUIThread((IRtfEditor)editor, autotext);
+            ContinueOnThreadPool();
 
             var jumpPoint = new JumpPointPropertiesVM(session);
             IDictationProperty name = jumpPoint.Properties[0];

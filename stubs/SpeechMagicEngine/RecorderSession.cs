@@ -191,7 +191,8 @@ namespace SpeechExec.Recognition.SpeechMagic.Sessions
             StateChanged?.Invoke(state);
             if (commandModeChanged)
             {
-                CommandsChanged?.Invoke();
+                // the list of commands is shown by the editor: it is told in the editor's thread
+                RunInEditorThread(() => CommandsChanged?.Invoke());
             }
         }
 

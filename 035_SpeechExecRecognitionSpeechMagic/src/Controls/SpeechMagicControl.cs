@@ -1123,7 +1123,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
                     }
                     break;
 
-                case Command.NextField:
+                case Command.NativeNextSpeechmagicField:
                     _dataContext.ExecuteCommand(item);
                     rtf.SelectionStart += 1;
                     rtf.Focus();

@@ -605,6 +605,15 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels
                 case AudioState.ListenForCommands:
                     State = RecognitionState.CommandStandby;
                     break;
+                case AudioState.Play:
+                    State = RecognitionState.Play;
+                    break;
+                case AudioState.FastForward:
+                    State = RecognitionState.FastForward;
+                    break;
+                case AudioState.FastRewind:
+                    State = RecognitionState.FastRewind;
+                    break;
                 default:
                     State = RecognitionState.Inserted;
                     break;

@@ -366,6 +366,11 @@ namespace SpeechExec.Recognition.UI.Common.Enums
 
         DecreaseFontSize = 65,
 
+        /// <summary>
+        /// The SpeechMagic editor's own move to the next field: the session's move, then one character on (no tool).
+        /// </summary>
+        NativeNextSpeechmagicField = 66,
+
         [OnlyAvailableFor(RecognizerType.Dragon, EditorType.Recorder)]
         DebugCopyIdxFile = 100,
 

@@ -689,6 +689,15 @@ namespace SpeechExec.Recognition.UI.Common.Helpers
                 case RecognitionState.Dictating:
                 case RecognitionState.Paused:
                 case RecognitionState.Searching:
+                // the states of the SpeechMagic recorder
+                case RecognitionState.Stopped:
+                case RecognitionState.Inserted:
+                case RecognitionState.Recording:
+                case RecognitionState.RecordStandby:
+                case RecognitionState.CommandStandby:
+                case RecognitionState.Play:
+                case RecognitionState.FastForward:
+                case RecognitionState.FastRewind:
                     return (!isDocumentProtected || toolbarItem == RtfCommand.Copy);
                 default:
                     return false;

@@ -43,6 +43,9 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.ViewModels.Commands.Recorder
                     case RecognitionState.RecordStandby:
                     case RecognitionState.CommandStandby:
                     case RecognitionState.Listening:
+                    case RecognitionState.Play:
+                    case RecognitionState.FastForward:
+                    case RecognitionState.FastRewind:
                         switch (this.Id)
                         {
                             case Command.Home:
