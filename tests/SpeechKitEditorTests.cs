@@ -9,12 +9,20 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using SpeechExec.Recognition.Common.Enums;
+using SpeechExec.Recognition.SpeechKit.Sessions;
 using SpeechExec.Recognition.SpeechKit.UI.Controls;
 using SpeechExec.Recognition.SpeechKit.UI.Forms;
+using SpeechExec.Recognition.SpeechKit.UI.Interfaces;
+using SpeechExec.Recognition.SpeechKit.UI.ViewModels;
+using SpeechExec.Recognition.UI.Common.Enums;
+using SpeechExec.Recognition.UI.Common.EventArgs;
+using SpExec.Controls.Wpf.Common.ViewModels;
 using SpeechExec.Recognition.SpeechKit.UI.Managers;
 using SpExec.Recorder.Types.Audio;
 using Zentevik.GALNENIA.SpeechExec.AudioManager;
 using Zentevik.GALNENIA.SpeechExec.Common.EventHandling;
+using Zentevik.GALNENIA.SpeechExec.Dictation.Controls;
 using Xunit;
 
 namespace ClientApps.Tests
@@ -234,6 +242,71 @@ namespace ClientApps.Tests
                 Assert.Equal(DialogResult.Cancel, result);
                 Assert.Equal(0, rows);
                 Assert.Null(dialog.SelectedTemplateFilePath);
+            }
+        }
+
+        /// <summary>
+        /// The host's window of the editor (the host program's part): it closes when asked.
+        /// </summary>
+        private class EditorWindow : Form, ISpeechKitRecorderWindow
+        {
+            public event Action<ToolActionCancelEventArgs> PreviewClosing;
+
+            public event Action AfterWindowActivated;
+
+            public SpeechKitEditorVMBase DataContext { get; set; }
+
+            public List<Command> CloseRequests { get; } = new List<Command>();
+
+            public bool RequestClose(Command action)
+            {
+                CloseRequests.Add(action);
+                return true;
+            }
+
+            public void ExecuteActionWithBlockingForm(Action<IntPtr> action, string message)
+            {
+                action(Handle);
+            }
+        }
+
+        [Fact]
+        public void RecorderCommandsRunThroughTheCommandExecutorAndWaitWhileTheDeviceRecords()
+        {
+            var session = new RecorderSession("doctor", "English", "Cardiology", Path.Combine(_folder, "dictation.wav"));
+            using (var window = new EditorWindow())
+            using (var editor = new RichTextBox { Text = "The patient is well." })
+            {
+                var recorder = new SpeechKitRecorderVM(session, window, new DictationPropertiesVM(), new MetadataExchangeControl(), EditorType.Recorder);
+                // the editor control's part: the document's content
+                recorder.SaveRtfContent += () => editor.Rtf;
+                try
+                {
+                    Assert.Same(recorder, window.DataContext);
+                    recorder.ExecuteCommand(Command.Save);
+                    Assert.Contains("The patient is well.", File.ReadAllText(session.DocumentFilePath));
+
+                    // while the device records, the document is not saved, and a bookmark marks the recording
+                    session.Record();
+                    Assert.Equal(RecognitionState.Recognizing, recorder.State);
+                    editor.Text = "The patient is not well.";
+                    recorder.ExecuteCommand(Command.Save);
+                    Assert.DoesNotContain("not well", File.ReadAllText(session.DocumentFilePath));
+                    recorder.ExecuteCommand(Command.SpeechKitInsertBookmark);
+                    Assert.Single(session.Bookmarks);
+
+                    session.Stop();
+                    recorder.ExecuteCommand(Command.SpeechKitInsertBookmark);
+                    Assert.Single(session.Bookmarks);
+                    recorder.ExecuteCommand(Command.Save);
+                    Assert.Contains("The patient is not well.", File.ReadAllText(session.DocumentFilePath));
+                    recorder.FinishDictation();
+                    Assert.Equal(new[] { Command.Finish }, window.CloseRequests.ToArray());
+                }
+                finally
+                {
+                    recorder.Deinitialize();
+                }
             }
         }
     }

@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using Zentevik.GALNENIA.SpeechExec.Dictation.Controls;
 
 namespace SpExec.Controls.Wpf.Common.Controls
 {
@@ -10,6 +11,15 @@ namespace SpExec.Controls.Wpf.Common.Controls
         public DictationPropertiesPanelControl()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The host's control for exchanging the dictation's metadata, shown below the properties.
+        /// </summary>
+        public MetadataExchangeControl MetadataExchangeControl
+        {
+            get { return (MetadataExchangeControl)metadataExchangeHost.Child; }
+            set { metadataExchangeHost.Child = value; }
         }
     }
 }

@@ -206,12 +206,6 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             ultraStatusPanel5.Key = "ZoomControl";
             ultraStatusPanel5.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ControlContainer;
             ultraStatusPanel5.Width = 200;
-            this.statusBar.Panels.AddRange(new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel[] {
-            ultraStatusPanel1,
-            ultraStatusPanel2,
-            ultraStatusPanel3,
-            ultraStatusPanel4,
-            ultraStatusPanel5});
             this.statusBar.ProfileText = "";
             this.statusBar.StatusColor = System.Drawing.Color.Empty;
             this.statusBar.StatusText = "";

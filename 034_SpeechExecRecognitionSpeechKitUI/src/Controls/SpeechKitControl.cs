@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Zentevik.GALNENIA.SpeechExec;
@@ -15,13 +14,10 @@ using Zentevik.GALNENIA.SpeechExec.AudioManager;
 using Zentevik.GALNENIA.SpeechExec.Common.SystemSettings.SettingItems;
 using Zentevik.GALNENIA.SpeechExec.Core;
 using Zentevik.GALNENIA.SpeechExec.Internal;
-using SpeechExec.Core.UI.WinForms.ColorDialogs;
 using SpeechExec.Core.UI.WinForms.Controls;
-using SpeechExec.Core.UI.WinForms.Enums;
 using SpeechExec.Core.UI.WinForms.Extensions;
 using SpeechExec.Core.UI.WinForms.Forms;
 using SpeechExec.Core.UI.WinForms.Interfaces;
-using SpeechExec.Core.UI.WinForms.RichTextbox;
 using SpeechExec.Core.UI.WinForms.Styling;
 using SpeechExec.Recognition.Common.Enums;
 using SpeechExec.Recognition.Common.Enums.SpeechKit;
@@ -251,7 +247,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                 upanRTFOuterContainer.BackColor = StyleConstants.DefaultWindowBackgroundColor;
                 statusBar.StyleSetName = StyleConstants.ULTRASTATUSBAR;
             }
-            else if (_dataContext.EditorType == EditorType.Correction)
+            else if (_dataContext.EditorType == EditorType.CorrectionWindow)
             {
                 dictationPropertiesElementHost.BackColor = RecognitionUIStyleConstants.CorrEdWindowBackgroundColor;
                 upanCommonMenuAndToolbarContainer.StyleSetName = "CORRED_MENUBKGRPANEL";
@@ -343,7 +339,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             recognitionToolbar.ApplyToolTips(toolTipProvider);
             statusBar.ApplyToolTips(toolTipProvider);
             toolTipProvider.SetToolTipFormatted(btnFinishAndArchive, ToolbarStrings.BUTTON_TOOLTIP_FINISH);
-            string tooltip = editorType == EditorType.Correction
+            string tooltip = editorType == EditorType.CorrectionWindow
                  ? ToolbarStrings.TOOL_CAPTION_SUSPEND
                  : ToolbarStrings.TOOL_CAPTION_SENDTOCORRECTION;
             toolTipProvider.SetToolTipFormatted(btnSendForCorrection, tooltip.Replace("&", string.Empty));
@@ -398,10 +394,10 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
 
                 recognitionToolbar.BindOneWay(x => x.IsInCompactMode, dataContextAsRecorderVM, x => x.IsDisplayingCompactToolbar);
                 recognitionToolbar.BindOneWay(x => x.RecognitionState, dataContextAsRecorderVM, x => x.SpeechKitRecognitionState);
-                BindOneWay(x => x.IsInCompactMode, dataContextAsRecorderVM, x => x.IsDisplayingCompactToolbar);
-                BindOneWay(x => x.AudioLength, dataContextAsRecorderVM, x => x.AudioLength);
-                BindOneWay(x => x.AudioPosition, dataContextAsRecorderVM, x => x.AudioPosition);
-                BindOneWay(x => x.IsSpeechKitConnectionErrorPanelVisible, dataContextAsRecorderVM, x => x.SpeechKitConnectionErrorVisible);
+                this.BindOneWay(x => x.IsInCompactMode, dataContextAsRecorderVM, x => x.IsDisplayingCompactToolbar);
+                this.BindOneWay(x => x.AudioLength, dataContextAsRecorderVM, x => x.AudioLength);
+                this.BindOneWay(x => x.AudioPosition, dataContextAsRecorderVM, x => x.AudioPosition);
+                this.BindOneWay(x => x.IsSpeechKitConnectionErrorPanelVisible, dataContextAsRecorderVM, x => x.SpeechKitConnectionErrorVisible);
                 lblSpeechKitConnectionError.BindOneWay(x => x.Text, dataContextAsRecorderVM, x => x.SpeechKitConnectionErrorText);
                 rtf.BindOneWay(x => x.IsDocumentProtected, dataContextAsRecorderVM, x => x.IsDocumentProtected);
                 statusBar.BindOneWay(x => x.StatusText, dataContextAsRecorderVM, x => x.StateText);
@@ -410,7 +406,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                 statusBar.BindOneWay(x => x.IsAutoSaving, dataContextAsRecorderVM, x => x.IsSavingDictationForRecovery);
             }
 
-            BindOneWay(x => x.RtfBorderColor, dataContext, x => x.RtfBorderColor);
+            this.BindOneWay(x => x.RtfBorderColor, dataContext, x => x.RtfBorderColor);
         }
 
         /// <summary>
@@ -449,12 +445,12 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             Trace.LogEnter(nameof(SpeechKitControl), nameof(InitializeUI));
             recognitionToolbar.InitializeUI(RecognizerType.SpeechKit, _dataContext.EditorType);
             panFinishAndSaveAsDraft.Visible = true;
-            recognitionToolbar.SetButtonText(Command.FileClose, ToolbarStrings.TOOL_CAPTION_CANCEL);
+            recognitionToolbar.SetButtonText(Command.Cancel, ToolbarStrings.TOOL_CAPTION_CANCEL);
             dictationPropertiesElementHost.DataBindings.Clear();
             dictationPropertiesElementHost.BindOneWay(x => x.Visible, _dataContext, x => x.IsDictationPropertyPanelVisible);
             recognitionToolbar.BindOneWay(x => x.IsDictationPropertiesButtonChecked, _dataContext, x => x.IsDictationPropertyPanelVisible);
 
-            if (_dataContext.EditorType == EditorType.Correction)
+            if (_dataContext.EditorType == EditorType.CorrectionWindow)
             {
                 panAudioSliderHost.BindOneWay(x => x.Visible, _dataContext, x => x.IsAudioSliderPanelVisible);
                 recognitionToolbar.BindOneWay(x => x.IsShowAudioSliderButtonChecked, _dataContext, x => x.IsAudioSliderPanelVisible);
@@ -493,21 +489,21 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             Trace.LogEnter(nameof(SpeechKitControl), nameof(UpdateFontSettings));
             if (rtf.SelectionFont != null)
             {
-                recognitionToolbar.SetFont(RtfCommand.SelectFontName, rtf.SelectionFont.Name);
-                recognitionToolbar.SetFont(RtfCommand.SelectFontSize, rtf.SelectionFont.Size.ToString());
+                recognitionToolbar.SetFont(RtfCommand.FontName, rtf.SelectionFont.Name);
+                recognitionToolbar.SetFont(RtfCommand.FontSize, rtf.SelectionFont.Size.ToString());
                 recognitionToolbar.SetChecked(RtfCommand.Bold, rtf.SelectionFont.Bold);
                 recognitionToolbar.SetChecked(RtfCommand.Italic, rtf.SelectionFont.Italic);
                 recognitionToolbar.SetChecked(RtfCommand.Underline, rtf.SelectionFont.Underline);
-                recognitionToolbar.SetChecked(RtfCommand.StrikeOut, rtf.SelectionFont.Strikeout);
+                recognitionToolbar.SetChecked(RtfCommand.Strikeout, rtf.SelectionFont.Strikeout);
             }
             else
             {
-                recognitionToolbar.SetFont(RtfCommand.SelectFontName, string.Empty);
-                recognitionToolbar.SetFont(RtfCommand.SelectFontSize, string.Empty);
+                recognitionToolbar.SetFont(RtfCommand.FontName, string.Empty);
+                recognitionToolbar.SetFont(RtfCommand.FontSize, string.Empty);
                 recognitionToolbar.SetChecked(RtfCommand.Bold, false);
                 recognitionToolbar.SetChecked(RtfCommand.Italic, false);
                 recognitionToolbar.SetChecked(RtfCommand.Underline, false);
-                recognitionToolbar.SetChecked(RtfCommand.StrikeOut, false);
+                recognitionToolbar.SetChecked(RtfCommand.Strikeout, false);
             }
         }
 
@@ -517,9 +513,9 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
         private void UpdateFormattingSettings()
         {
             Trace.LogEnter(nameof(SpeechKitControl), nameof(UpdateFormattingSettings));
-            recognitionToolbar.SetChecked(RtfCommand.AlignLeft, (rtf.SelectionAlignment == HorizontalAlignment.Left));
-            recognitionToolbar.SetChecked(RtfCommand.AlignCenter, (rtf.SelectionAlignment == HorizontalAlignment.Center));
-            recognitionToolbar.SetChecked(RtfCommand.AlignRight, (rtf.SelectionAlignment == HorizontalAlignment.Right));
+            recognitionToolbar.SetChecked(RtfCommand.LeftAlign, (rtf.SelectionAlignment == HorizontalAlignment.Left));
+            recognitionToolbar.SetChecked(RtfCommand.CenterAlign, (rtf.SelectionAlignment == HorizontalAlignment.Center));
+            recognitionToolbar.SetChecked(RtfCommand.RightAlign, (rtf.SelectionAlignment == HorizontalAlignment.Right));
             recognitionToolbar.SetChecked(RtfCommand.Bullet, rtf.SelectionBullet);
         }
 
@@ -799,7 +795,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                 }
 
                 // issue: (STAR-137556) "(flagged) words border is not displayed when player should show word markers
-                if (commandItem == Command.ToggleWordLevelPlaybackHighlighting && _dataContext.IsAudioSliderPanelVisible)
+                if (commandItem == Command.SyncAudioWithText && _dataContext.IsAudioSliderPanelVisible)
                 {
                     continue;
                 }
@@ -815,9 +811,9 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
         private void AudioStateChanged()
         {
             Trace.LogEnter("SpeechKitRecorderControl", nameof(AudioStateChanged));
-            recognitionToolbar.SetChecked(Command.PlayButton, false);
-            recognitionToolbar.SetChecked(Command.FastForwardButton, false);
-            recognitionToolbar.SetChecked(Command.FastBackwardButton, false);
+            recognitionToolbar.SetChecked(Command.Play_Pause, false);
+            recognitionToolbar.SetChecked(Command.FWD, false);
+            recognitionToolbar.SetChecked(Command.RWD, false);
 
             var audioState = ImperfectAudioPlayManager.I.AudioState;
             switch (audioState)
@@ -828,26 +824,27 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     break;
 
                 case AudioState.Playing:
-                    recognitionToolbar.SetChecked(Command.PlayButton, true);
+                    recognitionToolbar.SetChecked(Command.Play_Pause, true);
                     DataContextAsRecorderVM.SpeechKitRecognitionState = SpeechKitRecognitionState.RecognitionProcessing;
                     PlaybackStarted(true);
                     break;
 
                 case AudioState.FastForwarding:
-                    recognitionToolbar.SetChecked(Command.FastForwardButton, true);
+                    recognitionToolbar.SetChecked(Command.FWD, true);
                     PlaybackStarted(false);
                     break;
 
                 case AudioState.FastReversing:
-                    recognitionToolbar.SetChecked(Command.FastBackwardButton, true);
+                    recognitionToolbar.SetChecked(Command.RWD, true);
                     PlaybackStarted(false);
                     break;
             }
 
             // This is a hack to refresh the toolbar items for recognizers that are embedded
             // in AE, since the normal mode is "readOnly=false && audioState=Stopped",
-            // which will lead to a situation where none of the recognition toolbar buttons are actually refreshed at all.
-            var refreshAudioState = ImperfectAudioPlayManager.I.AudioState;
+            // which will lead to a situation where none of the recognition toolbar buttons are actually refreshed at all:
+            // stopped audio enables the items as idle audio does.
+            var refreshAudioState = audioState == AudioState.Stopped ? AudioState.Idle : audioState;
             RefreshToolbarItems(rtf.ReadOnly, refreshAudioState);
         }
 
@@ -864,10 +861,10 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             try
             {
                 SetRTFReadOnly(isReadOnly);
-                recognitionToolbar.SetButtonText(Command.FileClose, isReadOnly ? ToolbarStrings.TOOL_CAPTION_CLOSE : ToolbarStrings.TOOL_CAPTION_CANCEL);
-                recognitionToolbar.SetVisible(Command.ToolbarSave, !isReadOnly);
-                recognitionToolbar.SetVisible(Command.ToolbarFinish, !isReadOnly);
-                recognitionToolbar.SetVisible(Command.ToolbarCancel, !isReadOnly);
+                recognitionToolbar.SetButtonText(Command.Cancel, isReadOnly ? ToolbarStrings.TOOL_CAPTION_CLOSE : ToolbarStrings.TOOL_CAPTION_CANCEL);
+                recognitionToolbar.SetVisible(Command.Save, !isReadOnly);
+                recognitionToolbar.SetVisible(Command.Finish, !isReadOnly);
+                recognitionToolbar.SetVisible(Command.Suspend, !isReadOnly);
                 panFinishAndSaveAsDraft.Visible = !isReadOnly;
             }
             catch
@@ -902,7 +899,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
         private void TrySetStartPosition(bool hasTextualStartMarker)
         {
             Trace.LogEnter("SpeechKitRecorderControl", nameof(TrySetStartPosition));
-            if (_dataContext.EditorType == EditorType.Correction)
+            if (_dataContext.EditorType == EditorType.CorrectionWindow)
             {
                 rtf.SelectionStart = 0;
             }
@@ -982,7 +979,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             {
                 switch (item)
                 {
-                    case RtfCommand.SelectFontName:
+                    case RtfCommand.FontName:
                         FontFamily fontFamily = new FontFamily(value);
                         float sizeInPoints = Control.DefaultFont.Size;
                         FontStyle fontStyle = FontStyle.Regular;
@@ -1015,7 +1012,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                         }
                         break;
 
-                    case RtfCommand.SelectFontSize:
+                    case RtfCommand.FontSize:
                         float newFontSize;
                         if (float.TryParse(value, out newFontSize))
                         {
@@ -1038,12 +1035,12 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             Trace.LogEnter(nameof(SpeechKitControl), nameof(recognitionToolbar_NonRtfToolClick));
             switch (item)
             {
-                case Command.ToolbarSave:
+                case Command.Save:
                     _dataContext.ExecuteCommand(item);
                     IsDirty = false;
                     break;
 
-                case Command.DictationPropertiesButton:
+                case Command.DictationProperties:
                     if (DataContextAsRecorderVM != null)
                     {
                         var isInCompactMode = !recognitionToolbar.IsInCompactMode;
@@ -1062,11 +1059,11 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     rtf.Focus();
                     break;
 
-                case Command.HelpView:
+                case Command.Help:
                     (FindForm() as FrmCoreBase)?.ShowHelp();
                     break;
 
-                case Command.PlayButton:
+                case Command.Play_Pause:
                     if (ImperfectAudioPlayManager.I.AudioState != AudioState.Playing)
                     {
                         ImperfectAudioPlayManager.I.StartPlay();
@@ -1077,11 +1074,11 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     }
                     break;
 
-                case Command.StopButton:
+                case Command.Stop:
                     ImperfectAudioPlayManager.I.Stop(true);
                     break;
 
-                case Command.FastForwardButton:
+                case Command.FWD:
                     if (ImperfectAudioPlayManager.I.AudioState != AudioState.FastForwarding)
                     {
                         ImperfectAudioPlayManager.I.StartFastForward();
@@ -1092,7 +1089,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     }
                     break;
 
-                case Command.FastBackwardButton:
+                case Command.RWD:
                     if (ImperfectAudioPlayManager.I.AudioState != AudioState.FastReversing)
                     {
                         ImperfectAudioPlayManager.I.StartFastRewind();
@@ -1103,12 +1100,12 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     }
                     break;
 
-                case Command.GoToHomeButton:
+                case Command.Home:
                     ImperfectAudioPlayManager.I.Stop(true);
                     ImperfectAudioPlayManager.I.GotoHome();
                     break;
 
-                case Command.GoToEndButton:
+                case Command.End:
                     ImperfectAudioPlayManager.I.Stop(true);
                     ImperfectAudioPlayManager.I.GotoEnd();
                     break;
@@ -1140,7 +1137,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     SetFontStyle(FontStyle.Underline, value, false);
                     break;
 
-                case RtfCommand.StrikeOut:
+                case RtfCommand.Strikeout:
                     SetFontStyle(FontStyle.Strikeout, value, false);
                     break;
 
@@ -1149,17 +1146,17 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignLeft:
+                case RtfCommand.LeftAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Left;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignCenter:
+                case RtfCommand.CenterAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Center;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignRight:
+                case RtfCommand.RightAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Right;
                     UpdateFormattingSettings();
                     break;
@@ -1200,7 +1197,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             UpdateRtfToolbar();
 
             if (_dataContext != null &&
-                _dataContext.EditorType == EditorType.Correction &&
+                _dataContext.EditorType == EditorType.CorrectionWindow &&
                 recognitionToolbar.IsSyncAudioWithTextButtonChecked &&
                 !recognitionToolbar.IsSyncAudioWithTextButtonDisabled)
             {
@@ -1231,17 +1228,17 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                     SetFontStyle(FontStyle.Underline, rtf.SelectionFont?.Style.HasFlag(FontStyle.Underline) != true, true);
                     break;
 
-                case RtfCommand.AlignLeft:
+                case RtfCommand.LeftAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Left;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignCenter:
+                case RtfCommand.CenterAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Center;
                     UpdateFormattingSettings();
                     break;
 
-                case RtfCommand.AlignRight:
+                case RtfCommand.RightAlign:
                     rtf.SelectionAlignment = HorizontalAlignment.Right;
                     UpdateFormattingSettings();
                     break;
@@ -1252,13 +1249,13 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
         private void btnFinishAndArchive_Click(object sender, EventArgs e)
         {
             Trace.LogEnter(nameof(SpeechKitControl), nameof(btnFinishAndArchive_Click));
-            recognitionToolbar_NonRtfToolClick(Command.ToolbarFinish);
+            recognitionToolbar_NonRtfToolClick(Command.Finish);
         }
 
         private void btnSendForCorrection_Click(object sender, EventArgs e)
         {
             Trace.LogEnter(nameof(SpeechKitControl), nameof(btnSendForCorrection_Click));
-            recognitionToolbar_NonRtfToolClick(_dataContext.EditorType == EditorType.Recorder ? Command.ToolbarFinishAsDraft : Command.ToolbarCancel);
+            recognitionToolbar_NonRtfToolClick(_dataContext.EditorType == EditorType.Recorder ? Command.SendToCorrection : Command.Suspend);
         }
 
         private void CheckVolumeTimerTick(object sender, EventArgs e)
@@ -1346,13 +1343,13 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
         {
             get
             {
-                return recognitionToolbar.GetEnabled(Command.ToolbarSave);
+                return recognitionToolbar.GetEnabled(Command.Save);
             }
             set
             {
                 if (IsSaveToolbarItemEnabled != value)
                 {
-                    recognitionToolbar.SetEnable(Command.ToolbarSave, value);
+                    recognitionToolbar.SetEnable(Command.Save, value);
                 }
             }
         }

@@ -28,7 +28,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
         private bool _IsDictationPropertyPanelVisible;
 
         private static readonly PropertyChangedEventArgs _RtfZoomFactorChangedArgs = CreateArgs<SpeechKitEditorVMBase>(o => o.RtfZoomFactor);
-        private double _RtfZoomFactor;
+        private double _RtfZoomFactor = 1;
 
         protected static readonly PropertyChangedEventArgs _IsAudioSliderPanelVisibleChangedArgs = CreateArgs<SpeechKitEditorVMBase>(o => o.IsAudioSliderPanelVisible);
         private bool _IsAudioSliderPanelVisible;
@@ -150,7 +150,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
 
         public bool IsAudioSliderPanelVisible
         {
-            get => EditorType != EditorType.RecorderWindow && _IsAudioSliderPanelVisible;
+            get => EditorType != EditorType.Recorder && _IsAudioSliderPanelVisible;
             set
             {
                 if (_IsAudioSliderPanelVisible != value)
@@ -183,7 +183,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
         }
 
 
-        public virtual void ExecuteCommand(Command tool, bool isDeviceEvent)
+        public virtual void ExecuteCommand(Command tool, bool isDeviceEvent = false)
         {
             Trace.LogEnter(nameof(SpeechKitEditorVMBase), "ExecuteToolAction", "tool = {0}, isDeviceEvent = {1}", tool, isDeviceEvent);
             CommandExecutor.TryExecuteCommand(tool);

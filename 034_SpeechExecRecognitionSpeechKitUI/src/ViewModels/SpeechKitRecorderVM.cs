@@ -10,7 +10,6 @@ using Zentevik.GALNENIA.SpeechExec.Core;
 using Zentevik.GALNENIA.SpeechExec.Core.Threading;
 using Zentevik.GALNENIA.SpeechExec.Dictation.Controls;
 using Zentevik.GALNENIA.SpeechExec.Recognition;
-using Zentevik.GALNENIA.SpeechExec.Recognition.Enums;
 using Zentevik.GALNENIA.SpeechExec.Recognition.WordProcessing;
 using SpExec.Controls.Wpf.Common.ViewModels;
 using SpExec.Core.UI.Wpf.Interfaces;
@@ -110,12 +109,12 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
 
             this.IsCommandProcessingEnabled = true;
             ToolbarStateVM = new ToolbarStateVM(new ToolbarItemState[0]);
-            this._timerBorderColorUpdate = ObjectFactory.GetInstance<ThreadingTimerWrapper>();
+            this._timerBorderColorUpdate = ObjectFactory.GetInstance<ThreadingTimerWrapper>(false);
             this._timerBorderColorUpdate.Initialize(UpdateRtfBorderColorDisplayingState);
 
             this.IsAutoSaveEnabled = true;
 
-            this._timerAutoSave = ObjectFactory.GetInstance<ThreadingTimerWrapper>();
+            this._timerAutoSave = ObjectFactory.GetInstance<ThreadingTimerWrapper>(false);
             this._timerAutoSave.Initialize(autoSaveDictationTimerTick);
 
             DictationPropertiesVM.RegisterCommandAction(RaiseShowDictationPropertiesEvent);
@@ -126,7 +125,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
 
             string dictationFileName = Path.GetFileName(Session.TempAudioFilePath);
 
-            if (EditorType == EditorType.Recording)
+            if (EditorType == EditorType.Recorder)
             {
                 Title = string.Format(global::SpeechExec.Recognition.SpeechKit.UI.Properties.Resources.TitleRecorder, dictationFileName);
             }
@@ -147,6 +146,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
             this.AddPropertyDependecy(this, x => x.IsDisplayingCompactToolbar,
                                       x => x.IsDictationPropertyPanelVisible);
 
+            RecorderSession.StateChanged += SessionStateChanged;
             ImperfectAudioPlayManager.I.AudioPositionChanged += OnAudioPositionChanged;
             ImperfectAudioPlayManager.I.AudioStateChange += OnAudioStateChanged;
             SpeechKitTemplateHelper.I.TrySetStartPosition += OnTrySetStartPosition;
@@ -165,6 +165,8 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
             _timerBorderColorUpdate.Dispose();
             StopAutoSaveTimer();
             _timerAutoSave.Dispose();
+
+            RecorderSession.StateChanged -= SessionStateChanged;
 
             try
             {
@@ -495,9 +497,9 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
 
             switch (tool)
             {
-                case RtfCommand.CenterParagraph:
-                case RtfCommand.LeftParagraph:
-                case RtfCommand.RightParagraph:
+                case RtfCommand.CenterAlign:
+                case RtfCommand.LeftAlign:
+                case RtfCommand.RightAlign:
                 case RtfCommand.Undo:
                 case RtfCommand.Redo:
                 case RtfCommand.ResetChanges:
@@ -733,7 +735,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.ViewModels
         public void StopAudio()
         {
             Trace.LogEnter(nameof(SpeechKitRecorderVM), nameof(StopAudio));
-            ImperfectAudioPlayManager.I.Stop(isUserStop: true);
+            ImperfectAudioPlayManager.I.Stop(stopDoneByUser: true);
         }
 
         public void FinishDictation()

@@ -371,6 +371,24 @@ namespace SpeechExec.Recognition.UI.Common.Enums
         /// </summary>
         NativeNextSpeechmagicField = 66,
 
+        /// <summary>
+        /// The SpeechKit recorder's bookmark at the recording's position (no tool).
+        /// </summary>
+        [OnlyAvailableFor(RecognizerType.ScribeAudioTranscription, EditorType.Recorder)]
+        SpeechKitInsertBookmark = 67,
+
+        /// <summary>
+        /// The SpeechKit editor's macros, which its toolbar handler hands to the view model (no tool).
+        /// </summary>
+        [OnlyAvailableFor(RecognizerType.ScribeAudioTranscription)]
+        Macros = 68,
+
+        /// <summary>
+        /// Left alone where the SpeechKit correction editor enables its tools by the audio state (no tool).
+        /// </summary>
+        [OnlyAvailableFor(RecognizerType.ScribeAudioTranscription, EditorType.CorrectionWindow)]
+        ShowNoInputField = 69,
+
         [OnlyAvailableFor(RecognizerType.Dragon, EditorType.Recorder)]
         DebugCopyIdxFile = 100,
 

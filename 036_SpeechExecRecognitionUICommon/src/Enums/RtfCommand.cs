@@ -50,6 +50,7 @@ namespace SpeechExec.Recognition.UI.Common.Enums
         Font,
         SelectAll,
         AllowRedo,
-        DeleteText
+        DeleteText,
+        ResetChanges
     }
 }
