@@ -24,7 +24,7 @@ namespace SpeechExec.Recognition.UI.Common.ViewModel
         protected virtual void Initialize()
         {
             Trace.LogEnter(nameof(RecognitionVolumeMeterVM), nameof(Initialize));
-            VolumeVM = ObjectFactory.GetInstance<VolumeVM>();
+            VolumeVM = ObjectFactory.GetInstance<VolumeVM>(false);
             VolumeVM.Channel = VolumeChannel.Mono;
             VolumeVM.PropertyChanged += (s, e) =>
             {
