@@ -17,11 +17,11 @@ using SpeechExec.Recognition.SpeechKit.UI.Interfaces;
 using SpeechExec.Recognition.SpeechKit.UI.ViewModels;
 using SpeechExec.Recognition.UI.Common.Enums;
 using SpeechExec.Recognition.UI.Common.EventArgs;
+using SpeechExec.Core.UI.WinForms.Extensions;
 using SpExec.Controls.Wpf.Common.ViewModels;
 using SpeechExec.Recognition.SpeechKit.UI.Managers;
 using SpExec.Recorder.Types.Audio;
 using Zentevik.GALNENIA.SpeechExec.AudioManager;
-using Zentevik.GALNENIA.SpeechExec.Common.EventHandling;
 using Zentevik.GALNENIA.SpeechExec.Dictation.Controls;
 using Xunit;
 
@@ -97,50 +97,53 @@ namespace ClientApps.Tests
             SynchronizationContext previousContext = SynchronizationContext.Current;
             // the host's UI thread: the player's events come through its messages
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var form = new Form();
+            var window = new EditorWindow();
             var panel = new AudioPositionPanel();
-            form.Controls.Add(panel);
-            form.Show();
+            window.Controls.Add(panel);
+            window.Show();
             var audioManager = new AudioManager();
             ImperfectAudioPlayManager player = ImperfectAudioPlayManager.I;
+            player.Initialize(audioManager);
+            player.Open(wav, null);
+            var session = new RecorderSession("doctor", "English", "Cardiology", wav);
+            var editor = new SpeechKitRecorderVM(session, window, new DictationPropertiesVM(), new MetadataExchangeControl(), EditorType.CorrectionWindow);
+            editor.AudioLength = player.SoundLength;
+            // the editor control's part: its audio position panel follows the view model
+            panel.BindOneWay(x => x.AudioLength, editor, x => x.AudioLength);
+            panel.BindOneWay(x => x.AudioPosition, editor, x => x.AudioPosition);
             int level = 0;
-            Action<int> showPosition = position => panel.AudioPosition = position;
             Action<int> showLevel = volume => level = Math.Max(level, volume);
+            player.VolumeLevelChanged += showLevel;
             var states = new List<AudioState>();
-            VoidDelegate addState = () => states.Add(player.AudioState);
+            editor.AudioStateChanged += () => states.Add(editor.AudioState);
             Action<string> call = name => typeof(ImperfectAudioPlayManager)
                 .GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(player, null);
-            player.Initialize(audioManager);
-            player.AudioPositionChanged += showPosition;
-            player.VolumeLevelChanged += showLevel;
-            player.AudioStateChange += addState;
             try
             {
-                player.Open(wav, null);
-                panel.AudioLength = player.SoundLength;
                 Assert.Equal(65000, panel.AudioLength);
                 Assert.Equal("01:05", LabelText(panel, "lblAudioPositionEnd"));
                 Assert.Equal("00:00", LabelText(panel, "lblAudioPositionCurrent"));
 
-                player.StartPlay();
-                WaitFor(() => player.AudioState == AudioState.Playing && panel.AudioPosition >= 300 && level > 0);
+                editor.Play();
+                WaitFor(() => editor.AudioState == AudioState.Playing && panel.AudioPosition >= 300 && level > 0);
                 Assert.InRange(level, 45, 55);
-                player.Stop(true);
-                Assert.Equal(AudioState.Stopped, player.AudioState);
+                editor.StopAudio();
+                Assert.Equal(AudioState.Stopped, editor.AudioState);
                 Application.DoEvents();
                 int stoppedAt = panel.AudioPosition;
                 Thread.Sleep(300);
                 Application.DoEvents();
                 Assert.Equal(stoppedAt, panel.AudioPosition);
 
-                player.StartFastForward();
-                WaitFor(() => player.AudioState == AudioState.FastForwarding && panel.AudioPosition >= stoppedAt + 3000);
-                player.Stop(true);
+                editor.FastForward();
+                WaitFor(() => editor.AudioState == AudioState.FastForwarding && panel.AudioPosition >= stoppedAt + 3000);
+                editor.StopAudio();
                 int woundTo = audioManager.SoundPosition;
-                player.StartFastRewind();
-                WaitFor(() => player.AudioState == AudioState.FastReversing && panel.AudioPosition <= woundTo - 2000);
-                player.Stop(true);
+                editor.FastRewind();
+                WaitFor(() => editor.AudioState == AudioState.FastReversing && panel.AudioPosition <= woundTo - 2000);
+                editor.StopAudio();
 
+                // the editor control's home and end buttons
                 call("GotoEnd");
                 WaitFor(() => panel.AudioPosition == 65000);
                 Assert.Equal("01:05", LabelText(panel, "lblAudioPositionCurrent"));
@@ -151,19 +154,18 @@ namespace ClientApps.Tests
                 // playing to the end stops by itself
                 audioManager.SoundPosition = 64800;
                 states.Clear();
-                player.StartPlay();
+                editor.Play();
                 WaitFor(() => states.Count == 2);
                 Assert.Equal(new[] { AudioState.Playing, AudioState.Stopped }, states.ToArray());
                 Assert.Equal(65000, audioManager.SoundPosition);
             }
             finally
             {
-                player.AudioPositionChanged -= showPosition;
                 player.VolumeLevelChanged -= showLevel;
-                player.AudioStateChange -= addState;
+                editor.Deinitialize();
                 player.Close();
                 player.DeInitialize();
-                form.Dispose();
+                window.Dispose();
                 SynchronizationContext.SetSynchronizationContext(previousContext);
             }
         }
