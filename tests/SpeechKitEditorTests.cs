@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,14 +73,33 @@ namespace ClientApps.Tests
         }
 
         /// <summary>
+        /// Runs what is posted to it in the window's thread, through the window's messages (under Mono, what a
+        /// WindowsFormsSynchronizationContext posts can wait for the messages of a thread that earlier tests ran on).
+        /// </summary>
+        private class WindowContext : SynchronizationContext
+        {
+            private readonly Control _window;
+
+            public WindowContext(Control window)
+            {
+                _window = window;
+            }
+
+            public override void Post(SendOrPostCallback callback, object state)
+            {
+                _window.BeginInvoke(callback, state);
+            }
+        }
+
+        /// <summary>
         /// Waits for what the player's events bring about, handling the window messages meanwhile.
         /// </summary>
-        private static void WaitFor(Func<bool> condition)
+        private static void WaitFor(Func<bool> condition, [CallerLineNumber] int line = 0)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.ElapsedMilliseconds < 10000, "timed out");
+                Assert.True(watch.ElapsedMilliseconds < 10000, "timed out waiting at line " + line);
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
@@ -95,12 +115,12 @@ namespace ClientApps.Tests
         {
             string wav = WriteTone(65);
             SynchronizationContext previousContext = SynchronizationContext.Current;
-            // the host's UI thread: the player's events come through its messages
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var window = new EditorWindow();
             var panel = new AudioPositionPanel();
             window.Controls.Add(panel);
             window.Show();
+            // the host's UI thread: the player's events come through its window's messages
+            SynchronizationContext.SetSynchronizationContext(new WindowContext(window));
             var audioManager = new AudioManager();
             ImperfectAudioPlayManager player = ImperfectAudioPlayManager.I;
             player.Initialize(audioManager);
