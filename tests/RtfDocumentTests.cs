@@ -8,6 +8,7 @@ using Zentevik.GALNENIA.SmIa.Editor.Rtf;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 using Zentevik.GALNENIA.SmIaInternalTI;
 using IDocument = Zentevik.GALNENIA.SmIa.Editor.TextInterface.ITextDocument;
+using static ClientApps.Tests.TextDocumentSteps;
 
 namespace ClientApps.Tests
 {
@@ -39,19 +40,6 @@ namespace ClientApps.Tests
 		{
 			Area area = (Area)doc.GetArea(id);
 			return box.Text.Substring(area.StartPosition, area.EndPosition - area.StartPosition);
-		}
-
-		private static int Dictate(IInternalTI ti, string text)
-		{
-			InsertCondition c; SAreaAttributes[] s1, s2, s3, s4; int hybrid, next; int[] children;
-			int id = ti.InsertDictationArea(out c, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
-			ti.AddText(id, text);
-			return id;
-		}
-
-		private static string TempFile()
-		{
-			return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".rtf");
 		}
 
 		[Fact]
@@ -307,17 +295,7 @@ namespace ClientApps.Tests
 
 		private static void AssertSameAreas(RtfDocument saved, RtfDocument loaded)
 		{
-			foreach (Area area in saved.GetAreas(AreaType.All, true))
-			{
-				Area copy = (Area)loaded.GetArea(area.Id);
-				Assert.Equal(area.Type, copy.Type);
-				Assert.Equal(area.StartPosition, copy.StartPosition);
-				Assert.Equal(area.EndPosition, copy.EndPosition);
-				Assert.Equal(area.AttributeNames, copy.AttributeNames);
-				foreach (string key in area.AttributeNames)
-					Assert.Equal(area[key], copy[key]);
-			}
-			Assert.Equal(saved.Guid, loaded.Guid);
+			AssertSameAreasAndGuid(saved, loaded);
 			Assert.Equal("\u2029", loaded.FormatStrings[3]);
 		}
 

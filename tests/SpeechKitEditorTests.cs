@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -25,6 +23,7 @@ using SpExec.Recorder.Types.Audio;
 using Zentevik.GALNENIA.SpeechExec.AudioManager;
 using Zentevik.GALNENIA.SpeechExec.Dictation.Controls;
 using Xunit;
+using static ClientApps.Tests.MessageLoop;
 
 namespace ClientApps.Tests
 {
@@ -88,20 +87,6 @@ namespace ClientApps.Tests
             public override void Post(SendOrPostCallback callback, object state)
             {
                 _window.BeginInvoke(callback, state);
-            }
-        }
-
-        /// <summary>
-        /// Waits for what the player's events bring about, handling the window messages meanwhile.
-        /// </summary>
-        private static void WaitFor(Func<bool> condition, [CallerLineNumber] int line = 0)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!condition())
-            {
-                Assert.True(watch.ElapsedMilliseconds < 10000, "timed out waiting at line " + line);
-                Application.DoEvents();
-                Thread.Sleep(10);
             }
         }
 

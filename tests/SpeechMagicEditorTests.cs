@@ -16,6 +16,7 @@ using SpExec.Property.UI.ViewModels;
 using Xunit;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
+using static ClientApps.Tests.MessageLoop;
 
 namespace ClientApps.Tests
 {
@@ -46,20 +47,6 @@ namespace ClientApps.Tests
         private static void ContinueOnThreadPool()
         {
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Threading.SynchronizationContext());
-        }
-
-        /// <summary>
-        /// Lets the editor's thread run what was sent to it until the condition holds.
-        /// </summary>
-        private static void WaitFor(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!condition())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
         }
 
         private static string Error(IDictationProperty property)

@@ -4,6 +4,7 @@ using Zentevik.GALNENIA.SmIa.Editor.Base;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
 using Zentevik.GALNENIA.SmIa.Editor.Word;
 using Zentevik.GALNENIA.SmIaInternalTI;
+using static ClientApps.Tests.TextDocumentSteps;
 
 namespace ClientApps.Tests
 {
@@ -43,14 +44,6 @@ namespace ClientApps.Tests
 		private static string TextOf(WordDocument doc, int id)
 		{
 			return ((WordArea)doc.GetArea(id)).Range.Text;
-		}
-
-		private static int Dictate(IInternalTI ti, string text)
-		{
-			InsertCondition c; SAreaAttributes[] s1, s2, s3, s4; int hybrid, next; int[] children;
-			int id = ti.InsertDictationArea(out c, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
-			ti.AddText(id, text);
-			return id;
 		}
 
 		[Fact]
