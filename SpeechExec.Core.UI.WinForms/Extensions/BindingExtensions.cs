@@ -38,17 +38,29 @@ namespace SpeechExec.Core.UI.WinForms.Extensions
             Binding binding = new Binding(control.GetPropertyName(controlProperty), source, sourcePropertyName, true, updateMode);
             control.DataBindings.Add(binding);
 
-            // the view model tells its changes by INotifyPropertyChanged; not every WinForms runtime listens to it
+            // the view model tells its changes by INotifyPropertyChanged; not every WinForms runtime listens to it.
+            // The binding follows them until it leaves the control's bindings.
             INotifyPropertyChanged notifyingSource = source as INotifyPropertyChanged;
             if (notifyingSource != null)
             {
-                notifyingSource.PropertyChanged += (sender, e) =>
+                PropertyChangedEventHandler follow = (sender, e) =>
                 {
-                    if (e.PropertyName == sourcePropertyName && control.DataBindings[binding.PropertyName] == binding)
+                    if (e.PropertyName == sourcePropertyName)
                     {
                         binding.ReadValue();
                     }
                 };
+                CollectionChangeEventHandler unfollow = null;
+                unfollow = (sender, e) =>
+                {
+                    if (control.DataBindings[binding.PropertyName] != binding)
+                    {
+                        notifyingSource.PropertyChanged -= follow;
+                        control.DataBindings.CollectionChanged -= unfollow;
+                    }
+                };
+                notifyingSource.PropertyChanged += follow;
+                control.DataBindings.CollectionChanged += unfollow;
             }
         }
     }

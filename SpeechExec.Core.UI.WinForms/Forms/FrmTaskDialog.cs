@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -12,7 +11,6 @@ namespace SpeechExec.Core.UI.WinForms.Forms
     {
         private readonly Label _message = new Label();
         private readonly FlowLayoutPanel _buttons = new FlowLayoutPanel();
-        private readonly List<Button> _choices = new List<Button>();
         private int _result;
 
         public FrmTaskDialog()
@@ -62,7 +60,7 @@ namespace SpeechExec.Core.UI.WinForms.Forms
         /// <param name="result">What ShowDialog returns when this button is chosen.</param>
         public void SetButtonOptions(int index, string text, string description, int result)
         {
-            while (_choices.Count <= index)
+            while (_buttons.Controls.Count <= index)
             {
                 Button button = new Button { AutoSize = true, TextAlign = ContentAlignment.MiddleLeft, MinimumSize = new Size(300, 0) };
                 button.Click += (sender, e) =>
@@ -70,12 +68,12 @@ namespace SpeechExec.Core.UI.WinForms.Forms
                     _result = (int)((Button)sender).Tag;
                     DialogResult = DialogResult.OK;
                 };
-                _choices.Add(button);
                 _buttons.Controls.Add(button);
             }
 
-            _choices[index].Text = string.IsNullOrEmpty(description) ? text : text + "\n" + description;
-            _choices[index].Tag = result;
+            Control choice = _buttons.Controls[index];
+            choice.Text = string.IsNullOrEmpty(description) ? text : text + "\n" + description;
+            choice.Tag = result;
         }
 
         public new int ShowDialog(IWin32Window owner)

@@ -92,7 +92,7 @@ namespace Zentevik.GALNENIA.SpeechExec.Enterprise.RouterInterface.PropertyVariab
                 throw new PathFormatInvalidException(string.Format("The destination path '{0}' starts with no drive (C:\\) or share (\\\\server).", resolved));
             }
 
-            return new PathResolveResult(resolved, resolved.Length > MaximumPathLength, samples);
+            return new PathResolveResult(resolved, samples);
         }
 
         private DestinationPathVariable FindVariable(string variableName)

@@ -7,10 +7,9 @@ namespace Zentevik.GALNENIA.SpeechExec.Enterprise.RouterInterface.PropertyVariab
     /// </summary>
     public class PathResolveResult
     {
-        public PathResolveResult(string resolvedPath, bool isResolvedPathTooLong, List<DestinationPathVariableSample> variables)
+        public PathResolveResult(string resolvedPath, List<DestinationPathVariableSample> variables)
         {
             ResolvedPath = resolvedPath;
-            IsResolvedPathTooLong = isResolvedPathTooLong;
             Variables = variables;
         }
 
@@ -19,7 +18,10 @@ namespace Zentevik.GALNENIA.SpeechExec.Enterprise.RouterInterface.PropertyVariab
         /// <summary>
         /// The resolved path is longer than the longest folder path (other values may still fit).
         /// </summary>
-        public bool IsResolvedPathTooLong { get; private set; }
+        public bool IsResolvedPathTooLong
+        {
+            get { return ResolvedPath.Length > DictationDestinationPathResolver.MaximumPathLength; }
+        }
 
         /// <summary>
         /// Each variable of the path once, in the order they stand, with its value.

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net.Mail;
 using SpeechService.Common.Enums;
+using Zentevik.GALNENIA.SpeechExec.Core.Extensions;
 
 namespace SpeechService.Common.Settings.Validation
 {
@@ -30,15 +31,11 @@ namespace SpeechService.Common.Settings.Validation
                     break;
                 case ConfigurationSetting.SpeechLiveAccount:
                     var account = (SpeechLiveAccount)(object)settingObject;
-                    if (result.Check(ValidationStep.SpeechLiveAccountIDNotEmpty, !string.IsNullOrWhiteSpace(account.ID)))
-                        result.Check(ValidationStep.SpeechLiveAccountIDNumeric, account.ID.Trim().All(char.IsDigit));
-                    else
-                        result.Add(ValidationStep.SpeechLiveAccountIDNumeric, ValidationStepResult.Skipped);
+                    CheckIf(result, result.Check(ValidationStep.SpeechLiveAccountIDNotEmpty, !string.IsNullOrWhiteSpace(account.ID)),
+                        ValidationStep.SpeechLiveAccountIDNumeric, () => account.ID.Trim().All(char.IsDigit));
                     CheckEmail(result, account.Login, ValidationStep.SpeechLiveAccountLoginNotEmpty, ValidationStep.SpeechLiveAccountLoginValidEmailFormat);
-                    if (result.Check(ValidationStep.SpeechLiveAccountPasswordNotEmpty, !string.IsNullOrEmpty(account.Password)))
-                        result.Check(ValidationStep.SpeechLiveAccountPasswordLength, account.Password.Length >= MinimumSpeechLivePasswordLength);
-                    else
-                        result.Add(ValidationStep.SpeechLiveAccountPasswordLength, ValidationStepResult.Skipped);
+                    CheckIf(result, result.Check(ValidationStep.SpeechLiveAccountPasswordNotEmpty, !string.IsNullOrEmpty(account.Password)),
+                        ValidationStep.SpeechLiveAccountPasswordLength, () => account.Password.Length >= MinimumSpeechLivePasswordLength);
                     break;
                 case ConfigurationSetting.AdminEmailAddresses:
                     var recipient = (AdminEmailRecipient)(object)settingObject;
@@ -48,17 +45,17 @@ namespace SpeechService.Common.Settings.Validation
                     var smtp = (SMTPServerSettings)(object)settingObject;
                     result.Check(ValidationStep.SMTPServerServerAddressNotEmpty, !string.IsNullOrWhiteSpace(smtp.ServerAddress));
                     CheckEmail(result, smtp.SenderAddress, ValidationStep.SMTPServerSenderAddressNotEmpty, ValidationStep.SMTPServerSenderAddressValidEmailFormat);
-                    result.Check(ValidationStep.SMTPServerPortValidNumber, IsValidPort(smtp.Port));
-                    CheckIfRequired(result, smtp.UseAuthentication, ValidationStep.SMTPServerUserNameNotEmpty, !string.IsNullOrWhiteSpace(smtp.UserName));
+                    result.Check(ValidationStep.SMTPServerPortValidNumber, smtp.Port.IsInRange(1, 65535, true));
+                    CheckIf(result, smtp.UseAuthentication, ValidationStep.SMTPServerUserNameNotEmpty, () => !string.IsNullOrWhiteSpace(smtp.UserName));
                     break;
                 case ConfigurationSetting.DatabaseConnection:
                     var database = (DatabaseConnectionSettings)(object)settingObject;
                     result.Check(ValidationStep.DatabaseConnectionServerNotEmpty, !string.IsNullOrWhiteSpace(database.ServerName));
-                    result.Check(ValidationStep.DatabaseConnectionServerPortValidNumber, IsValidPort(database.Port));
+                    result.Check(ValidationStep.DatabaseConnectionServerPortValidNumber, database.Port.IsInRange(1, 65535, true));
                     result.Check(ValidationStep.DatabaseConnectionDatabaseNameNotEmpty, !string.IsNullOrWhiteSpace(database.DatabaseName));
                     bool sqlServerAuthentication = database.AuthenticationType == DatabaseAuthenticationType.SqlServerAuthentication;
-                    CheckIfRequired(result, sqlServerAuthentication, ValidationStep.DatabaseConnectionUserNameNotEmpty, !string.IsNullOrWhiteSpace(database.UserName));
-                    CheckIfRequired(result, sqlServerAuthentication, ValidationStep.DatabaseConnectionPasswordNotEmpty, !string.IsNullOrEmpty(database.Password));
+                    CheckIf(result, sqlServerAuthentication, ValidationStep.DatabaseConnectionUserNameNotEmpty, () => !string.IsNullOrWhiteSpace(database.UserName));
+                    CheckIf(result, sqlServerAuthentication, ValidationStep.DatabaseConnectionPasswordNotEmpty, () => !string.IsNullOrEmpty(database.Password));
                     break;
                 default:
                     throw new NotSupportedException("Setting not supported by the validator: " + setting);
@@ -66,23 +63,19 @@ namespace SpeechService.Common.Settings.Validation
             return result;
         }
 
-        public static bool IsValidPort(int port)
-        {
-            return port > 0 && port <= 65535;
-        }
-
         private static void CheckEmail(ValidationResult result, string address, ValidationStep notEmptyStep, ValidationStep formatStep)
         {
-            if (result.Check(notEmptyStep, !string.IsNullOrWhiteSpace(address)))
-                result.Check(formatStep, IsEmailAddress(address.Trim()));
-            else
-                result.Add(formatStep, ValidationStepResult.Skipped);
+            CheckIf(result, result.Check(notEmptyStep, !string.IsNullOrWhiteSpace(address)), formatStep, () => IsEmailAddress(address.Trim()));
         }
 
-        private static void CheckIfRequired(ValidationResult result, bool required, ValidationStep step, bool filledIn)
+        /// <summary>
+        /// Checks the step where its prerequisite holds (a step before it passed, or the setting needs it); else the
+        /// step is skipped.
+        /// </summary>
+        private static void CheckIf(ValidationResult result, bool prerequisite, ValidationStep step, Func<bool> condition)
         {
-            if (required)
-                result.Check(step, filledIn);
+            if (prerequisite)
+                result.Check(step, condition());
             else
                 result.Add(step, ValidationStepResult.Skipped);
         }

@@ -9,6 +9,8 @@ namespace Zentevik.GALNENIA.SpeechExec.Core.UI.ViewModel
     /// </summary>
     public abstract class WizardViewModelBase<TPages> : INotifyPropertyChanged where TPages : struct
     {
+        private static readonly TPages[] Pages = (TPages[])Enum.GetValues(typeof(TPages));
+
         private int _currentPageIndex;
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -36,7 +38,7 @@ namespace Zentevik.GALNENIA.SpeechExec.Core.UI.ViewModel
 
         public TPages CurrentPage
         {
-            get { return (TPages)Enum.GetValues(typeof(TPages)).GetValue(CurrentPageIndex); }
+            get { return Pages[CurrentPageIndex]; }
         }
 
         public virtual bool IsBackVisible
@@ -61,7 +63,7 @@ namespace Zentevik.GALNENIA.SpeechExec.Core.UI.ViewModel
 
         private bool IsLastPage
         {
-            get { return CurrentPageIndex == Enum.GetValues(typeof(TPages)).Length - 1; }
+            get { return CurrentPageIndex == Pages.Length - 1; }
         }
 
         public virtual void Next()
