@@ -615,8 +615,11 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 		{
 			using (new RtfDocumentLog("RtfDocument", "FreeNestedArea", area.Id))
 			{
-				foreach (RtfArea a in areaCollection.RawAreaArrayList)
+				ArrayList areas = areaCollection.RawAreaArrayList;
+				int areaIndex = areas.IndexOf(area);
+				for (int i = 0; i < areas.Count; i++)
 				{
+					RtfArea a = (RtfArea)areas[i];
 					if (a == area || a.Type != area.Type)
 						continue;
 
@@ -624,7 +627,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 					int end = area.EndPosition;
 					int aStart = a.StartPosition;
 					int aEnd = a.EndPosition;
-					bool aFirst = areaCollection.RawAreaArrayList.IndexOf(a) < areaCollection.RawAreaArrayList.IndexOf(area);
+					bool aFirst = i < areaIndex;
 
 					if (aStart == start && aEnd < end)
 					{
@@ -758,11 +761,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 		{
 			using (new RtfDocumentLog("RtfDocument", "GetCursorSurroundings", maxWordsBefore, maxWordsAfter))
 			{
-				string left = LastWords(GetRawText(0, JumpPointBorder(SelectionStart, true)), maxWordsBefore);
-				string right = FirstWords(GetRawText(JumpPointBorder(SelectionEnd, false), INT_HIGHVALUE), maxWordsAfter);
-				left = left == null ? "" : left;
-				cursorPositionInText = left.Length;
-				text = left + (right == null ? "" : right);
+				GetSurroundings(JumpPointBorder(SelectionStart, true), JumpPointBorder(SelectionEnd, false), maxWordsBefore, maxWordsAfter, ref text, ref cursorPositionInText);
 			}
 		}
 
@@ -771,12 +770,20 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 			using (new RtfDocumentLog("RtfDocument", "GetAreaSurroundings", id, maxWordsBefore, maxWordsAfter))
 			{
 				RtfArea area = (RtfArea)GetArea(id);
-				string left = LastWords(GetRawText(0, area.StartPosition), maxWordsBefore);
-				string right = FirstWords(GetRawText(area.EndPosition, INT_HIGHVALUE), maxWordsAfter);
-				left = left == null ? "" : left;
-				cursorPositionInText = left.Length;
-				text = left + (right == null ? "" : right);
+				GetSurroundings(area.StartPosition, area.EndPosition, maxWordsBefore, maxWordsAfter, ref text, ref cursorPositionInText);
 			}
+		}
+
+		/// <summary>
+		/// the words before leftEnd and after rightStart as one text, the cursor between them
+		/// </summary>
+		private void GetSurroundings(int leftEnd, int rightStart, int maxWordsBefore, int maxWordsAfter, ref string text, ref int cursorPositionInText)
+		{
+			string left = LastWords(GetRawText(0, leftEnd), maxWordsBefore);
+			string right = FirstWords(GetRawText(rightStart, INT_HIGHVALUE), maxWordsAfter);
+			left = left == null ? "" : left;
+			cursorPositionInText = left.Length;
+			text = left + (right == null ? "" : right);
 		}
 
 		/// <summary>
