@@ -19,7 +19,6 @@ namespace SpeechKitRecorder
     {
         private readonly SpeechKitControl _control = new SpeechKitControl { Dock = DockStyle.Fill };
         private readonly RecorderSession _session;
-        private SpeechKitEditorVMBase _dataContext;
         private bool _closeRequested;
 
         public EditorWindow(RecorderSession session)
@@ -36,10 +35,9 @@ namespace SpeechKitRecorder
 
         public SpeechKitEditorVMBase DataContext
         {
-            get { return _dataContext; }
+            get { return _control.DataContext; }
             set
             {
-                _dataContext = value;
                 _control.DataContext = value;
                 Text = value?.Title;
             }
@@ -104,10 +102,10 @@ namespace SpeechKitRecorder
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (!_closeRequested && _dataContext != null && e.CloseReason == CloseReason.UserClosing)
+            if (!_closeRequested && DataContext != null && e.CloseReason == CloseReason.UserClosing)
             {
                 e.Cancel = true;
-                _dataContext.ExecuteCommand(Command.Cancel);
+                DataContext.ExecuteCommand(Command.Cancel);
             }
 
             base.OnFormClosing(e);

@@ -7,6 +7,7 @@ using SpeechExec.Recognition.SpeechKit.UI.ViewModels;
 using SpeechExec.Recognition.UI.Common.Enums;
 using SpExec.Controls.Wpf.Common.ViewModels;
 using SpExec.Core.UI.Wpf.Interfaces;
+using Start.Shared;
 using Zentevik.GALNENIA.SpeechExec.AudioManager;
 using Zentevik.GALNENIA.SpeechExec.Core;
 using Zentevik.GALNENIA.SpeechExec.Dictation.Controls;
@@ -65,19 +66,6 @@ namespace SpeechKitRecorder
                     ImperfectAudioPlayManager.I.Close();
                     ImperfectAudioPlayManager.I.DeInitialize();
                 }
-            }
-        }
-
-        private class MessageBoxDialogDisplayer : IDialogDisplayer
-        {
-            public void ShowWarningMessage(string message)
-            {
-                MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-
-            public void ShowErrorMessage(string message)
-            {
-                MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

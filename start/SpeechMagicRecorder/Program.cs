@@ -6,6 +6,7 @@ using SpeechExec.Recognition.Common.Data.SpeechMagic;
 using SpeechExec.Recognition.SpeechMagic.Sessions;
 using SpeechExec.Recognition.SpeechMagic.UI.ViewModels;
 using SpExec.Core.UI.Wpf.Interfaces;
+using Start.Shared;
 using Zentevik.GALNENIA.SpeechExec.Core;
 
 namespace SpeechMagicRecorder
@@ -38,19 +39,6 @@ namespace SpeechMagicRecorder
                 recorder.StartAutoSaveTimer(60, 60);
                 Application.Run(window);
                 recorder.Deinitialize();
-            }
-        }
-
-        private class MessageBoxDialogDisplayer : IDialogDisplayer
-        {
-            public void ShowWarningMessage(string message)
-            {
-                MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-
-            public void ShowErrorMessage(string message)
-            {
-                MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -18,7 +18,6 @@ namespace SpeechMagicRecorder
     internal class RecorderWindow : FrmCoreBase, ISpeechMagicRecorderWindow
     {
         private readonly SpeechMagicControl _control = new SpeechMagicControl { Dock = DockStyle.Fill };
-        private SpeechMagicEditorVMBase _dataContext;
         private bool _closeRequested;
         private bool _painted;
 
@@ -44,10 +43,9 @@ namespace SpeechMagicRecorder
 
         public SpeechMagicEditorVMBase DataContext
         {
-            get { return _dataContext; }
+            get { return _control.DataContext; }
             set
             {
-                _dataContext = value;
                 _control.DataContext = value;
                 Text = value?.Title;
             }
@@ -110,10 +108,10 @@ namespace SpeechMagicRecorder
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (!_closeRequested && _dataContext != null && e.CloseReason == CloseReason.UserClosing)
+            if (!_closeRequested && DataContext != null && e.CloseReason == CloseReason.UserClosing)
             {
                 e.Cancel = true;
-                _dataContext.ExecuteCommand(Command.Cancel);
+                DataContext.ExecuteCommand(Command.Cancel);
             }
 
             base.OnFormClosing(e);

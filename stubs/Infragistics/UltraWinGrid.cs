@@ -821,10 +821,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridRow row = RowAt(rowIndex);
                 UltraGridRow[] newRows = row == null ? new UltraGridRow[0] : new[] { row };
-                BeforeSelectChangeEventArgs e = new BeforeSelectChangeEventArgs(
-                    new Selected(new SelectedCollection<UltraGridRow>(() => newRows, null), new UltraGridCell[0]));
-                BeforeSelectChange(this, e);
-                if (e.Cancel)
+                if (SelectChangeCancelled(() => newRows, new UltraGridCell[0]))
                 {
                     return;
                 }
@@ -838,15 +835,24 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridRow row = RowAt(rowIndex);
                 UltraGridCell[] newCells = row == null ? new UltraGridCell[0] : new[] { row.Cells[Columns[columnIndex].Name] };
-                BeforeSelectChangeEventArgs e = new BeforeSelectChangeEventArgs(
-                    new Selected(new SelectedCollection<UltraGridRow>(() => new UltraGridRow[0], null), newCells));
-                BeforeSelectChange(this, e);
-                if (e.Cancel)
+                if (SelectChangeCancelled(() => new UltraGridRow[0], newCells))
                 {
                     return;
                 }
             }
             base.SetSelectedCellCore(columnIndex, rowIndex, selected);
+        }
+
+        /// <summary>
+        /// Raises BeforeSelectChange for the rows and cells about to be selected.
+        /// </summary>
+        /// <returns>Whether a handler cancelled the change.</returns>
+        private bool SelectChangeCancelled(Func<UltraGridRow[]> newRows, UltraGridCell[] newCells)
+        {
+            BeforeSelectChangeEventArgs e = new BeforeSelectChangeEventArgs(
+                new Selected(new SelectedCollection<UltraGridRow>(newRows, null), newCells));
+            BeforeSelectChange(this, e);
+            return e.Cancel;
         }
 
         protected override void OnCurrentCellChanged(EventArgs e)

@@ -108,11 +108,11 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ResourceCustomizer
     {
-        private readonly Dictionary<string, string> _strings = new Dictionary<string, string>();
-
+        /// <summary>
+        /// The stand-in shows none of the suite's own texts, so it keeps none.
+        /// </summary>
         public void SetCustomizedString(string resourceName, string customizedText)
         {
-            _strings[resourceName] = customizedText;
         }
     }
 
@@ -320,8 +320,7 @@ namespace Infragistics.Win.UltraWinToolbars
         protected virtual void UpdateItem(ToolStripItem item, bool onMenu)
         {
             item.Text = SharedProps.Caption;
-            item.Enabled = SharedProps.Enabled;
-            item.Available = SharedProps.Visible && InstanceProps.Visible != DefaultableBoolean.False;
+            UpdateState(item);
             bool large = item.Tag is bool && (bool)item.Tag;
             item.Image = (large ? SharedProps.AppearancesLarge : SharedProps.AppearancesSmall).GetImage(onMenu);
             ToolStripMenuItem menuItem = item as ToolStripMenuItem;
@@ -330,6 +329,15 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 menuItem.ShortcutKeys = shortcut;
             }
+        }
+
+        /// <summary>
+        /// Enables the item as the tool is and shows it while the tool and this instance are visible.
+        /// </summary>
+        protected void UpdateState(ToolStripItem item)
+        {
+            item.Enabled = SharedProps.Enabled;
+            item.Available = SharedProps.Visible && InstanceProps.Visible != DefaultableBoolean.False;
         }
 
         /// <summary>
@@ -438,8 +446,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         protected override void UpdateItem(ToolStripItem item, bool onMenu)
         {
-            item.Enabled = SharedProps.Enabled;
-            item.Available = SharedProps.Visible && InstanceProps.Visible != DefaultableBoolean.False;
+            UpdateState(item);
             Control host = ((ToolStripControlHost)item).Control;
             Control control = Control;
             if (control != null && control.Parent != host)
@@ -517,8 +524,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         protected override void UpdateItem(ToolStripItem item, bool onMenu)
         {
-            item.Enabled = SharedProps.Enabled;
-            item.Available = SharedProps.Visible && InstanceProps.Visible != DefaultableBoolean.False;
+            UpdateState(item);
             item.ToolTipText = SharedProps.Caption;
             ValueListItem listItem = ValueList?.Find(Value);
             item.Text = listItem != null ? listItem.DisplayText : Value?.ToString();

@@ -164,9 +164,15 @@ namespace Interop.tom
 
 		internal void ApplyFont(int start, int end, TomFont font)
 		{
-			SetFormat(start, end, 0, font.FontValue);
-			SetFormat(start, end, 1, font.ForeColorValue);
-			SetFormat(start, end, 2, font.BackColorValue);
+			SetFormats(start, end, font.FontValue, font.ForeColorValue, font.BackColorValue);
+		}
+
+		/// <summary>sets the font, colour and background colour of the text from start to end</summary>
+		private void SetFormats(int start, int end, Font font, Color foreColor, Color backColor)
+		{
+			SetFormat(start, end, 0, font);
+			SetFormat(start, end, 1, foreColor);
+			SetFormat(start, end, 2, backColor);
 		}
 
 		internal DataObject Copy(int start, int end)
@@ -220,9 +226,7 @@ namespace Interop.tom
 						if (!Equals(source.SelectionFont, font) || source.SelectionColor != foreColor || source.SelectionBackColor != backColor)
 							break;
 					}
-					SetFormat(start + i, start + i + run, 0, font);
-					SetFormat(start + i, start + i + run, 1, foreColor);
-					SetFormat(start + i, start + i + run, 2, backColor);
+					SetFormats(start + i, start + i + run, font, foreColor, backColor);
 					i += run;
 				}
 			}

@@ -162,7 +162,8 @@ namespace SEEConfigServiceForIIS
                         return ForClient(configuration).DatabaseConnectionSettings;
                     });
                 case "database/test":
-                    var database = WithStoredPassword(Deserialize<DatabaseConnectionSettings>(body), Load().DatabaseConnectionSettings.Password);
+                    var database = Deserialize<DatabaseConnectionSettings>(body);
+                    database.Password = Kept(database.Password, Load().DatabaseConnectionSettings.Password);
                     return Test(ConfigurationSetting.DatabaseConnection, database, database.ServerName, database.Port, ValidationStep.DatabaseConnectionCanConnectToDatabaseServer,
                         ValidationStep.DatabaseConnectionCanConnectToOrCreateDatabase, ValidationStep.DatabaseConnectionVersionTableExistsAndHasContent,
                         ValidationStep.DatabaseConnectionVersionTableContainsCompatibleVersion, ValidationStep.DatabaseConnectionDictationTableValid,
@@ -174,7 +175,8 @@ namespace SEEConfigServiceForIIS
                         return ForClient(configuration).SMTPServerSettings;
                     });
                 case "smtp/test":
-                    var smtp = WithStoredPassword(Deserialize<SMTPServerSettings>(body), Load().SMTPServerSettings.Password);
+                    var smtp = Deserialize<SMTPServerSettings>(body);
+                    smtp.Password = Kept(smtp.Password, Load().SMTPServerSettings.Password);
                     return Test(ConfigurationSetting.SMTPServer, smtp, smtp.ServerAddress, smtp.Port, ValidationStep.SMTPServerLoginTest);
                 case "adminemail/add":
                     return Store<AdminEmailRecipient>(body, ConfigurationSetting.AdminEmailAddresses, (configuration, recipient) =>
@@ -213,10 +215,10 @@ namespace SEEConfigServiceForIIS
             {
                 var database = settings as DatabaseConnectionSettings;
                 if (database != null)
-                    WithStoredPassword(database, configuration.DatabaseConnectionSettings.Password);
+                    database.Password = Kept(database.Password, configuration.DatabaseConnectionSettings.Password);
                 var smtp = settings as SMTPServerSettings;
                 if (smtp != null)
-                    WithStoredPassword(smtp, configuration.SMTPServerSettings.Password);
+                    smtp.Password = Kept(smtp.Password, configuration.SMTPServerSettings.Password);
 
                 ValidationResult validationResult = ConfigurationSettingValidator.I.Validate(setting, settings);
                 if (!validationResult.IsSuccesful)
@@ -262,18 +264,12 @@ namespace SEEConfigServiceForIIS
             return settings;
         }
 
-        private static DatabaseConnectionSettings WithStoredPassword(DatabaseConnectionSettings settings, string storedPassword)
+        /// <summary>
+        /// The password to keep: the stored one when the one sent is the placeholder, else the one sent.
+        /// </summary>
+        private static string Kept(string sent, string stored)
         {
-            if (settings.Password == SpeechServiceConfiguration.PasswordPlaceholder)
-                settings.Password = storedPassword;
-            return settings;
-        }
-
-        private static SMTPServerSettings WithStoredPassword(SMTPServerSettings settings, string storedPassword)
-        {
-            if (settings.Password == SpeechServiceConfiguration.PasswordPlaceholder)
-                settings.Password = storedPassword;
-            return settings;
+            return sent == SpeechServiceConfiguration.PasswordPlaceholder ? stored : sent;
         }
 
         /// <summary>

@@ -44,12 +44,12 @@ namespace SpeechExec.Recognition.SpeechKit.Sessions
         /// <summary>
         /// Where SaveDocument saves the document.
         /// </summary>
-        public string DocumentFilePath { get; set; }
+        public string DocumentFilePath { get; private set; }
 
         /// <summary>
         /// Where SaveDictationForRecovery saves the document.
         /// </summary>
-        public string RecoveryFilePath { get; set; }
+        public string RecoveryFilePath { get; private set; }
 
         public SpeechKitRecognitionState State
         {

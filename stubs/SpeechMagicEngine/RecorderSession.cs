@@ -80,7 +80,7 @@ namespace SpeechExec.Recognition.SpeechMagic.Sessions
         /// <summary>
         /// Where SaveDictationForRecovery saves the dictation.
         /// </summary>
-        public string RecoveryFilePath { get; set; }
+        public string RecoveryFilePath { get; private set; }
 
         public AudioState State
         {

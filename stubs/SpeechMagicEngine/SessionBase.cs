@@ -71,27 +71,28 @@ namespace SpeechExec.Recognition.SpeechMagic.Sessions
         /// </summary>
         protected void RunInEditorThread(Action action)
         {
-            ISynchronizeInvoke invoker = _editor as ISynchronizeInvoke;
-            if (invoker != null && invoker.InvokeRequired)
-            {
-                invoker.BeginInvoke(action, null);
-            }
-            else
-            {
-                action();
-            }
+            RunInEditorThread(action, false);
         }
 
         protected void RunInEditorThreadAndWait(Action action)
         {
+            RunInEditorThread(action, true);
+        }
+
+        private void RunInEditorThread(Action action, bool wait)
+        {
             ISynchronizeInvoke invoker = _editor as ISynchronizeInvoke;
-            if (invoker != null && invoker.InvokeRequired)
+            if (invoker == null || !invoker.InvokeRequired)
+            {
+                action();
+            }
+            else if (wait)
             {
                 invoker.Invoke(action, null);
             }
             else
             {
-                action();
+                invoker.BeginInvoke(action, null);
             }
         }
 

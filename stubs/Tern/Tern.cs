@@ -1,10 +1,9 @@
 /*
  * Stand-in for the rich-text word-processing control SubSystems.TE.Tern (a commercial control that can't be had
  * here), with only the members that 036's TernFactory and TernPrinter call. It is a RichTextBox: it keeps the
- * custom texts and flags the program sets, prints its text through a PrintDocument and previews it in a
+ * flags the program sets, prints its text through a PrintDocument and previews it in a
  * PrintPreviewDialog. A printer is a device: without one installed, nothing is printed and the preview is empty.
  */
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -13,15 +12,14 @@ namespace SubSystems.TE
 {
     public class Tern : RichTextBox
     {
-        private readonly Dictionary<int, string> _customMessages = new Dictionary<int, string>();
         private int _flags5;
 
         /// <summary>
-        /// Replaces one of the control's own texts (status bar, print preview) by the program's.
+        /// The program's text for one of the control's own texts (status bar, print preview): the stand-in shows
+        /// none of them, so it keeps none.
         /// </summary>
         public bool TerSetCustomMessage(int messageId, string message)
         {
-            _customMessages[messageId] = message;
             return true;
         }
 

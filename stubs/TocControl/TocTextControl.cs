@@ -91,6 +91,12 @@ namespace Interop.TOC
 			return col == -1 ? Clamp(line) : TerRowColToAbs(line, col);
 		}
 
+		/// <summary>the caret for line and column -1, else as AbsOf</summary>
+		private int AbsOrCaret(int line, int col)
+		{
+			return line == -1 && col == -1 ? caret : AbsOf(line, col);
+		}
+
 		public int TerRowColToAbs(int LineNo, int ColNo)
 		{
 			int pos = 0;
@@ -254,7 +260,7 @@ namespace Interop.TOC
 			List<TocFont> charFonts = new List<TocFont>();
 			TocRtf.Read(StringLen >= 0 && StringLen < pBuf.Length ? pBuf.Substring(0, StringLen) : pBuf, chars, charFonts);
 			List<int> fontIds = charFonts.ConvertAll<int>(IdOf);
-			Insert(LineNo == -1 && ColNo == -1 ? caret : AbsOf(LineNo, ColNo), chars.ToString(), fontIds);
+			Insert(AbsOrCaret(LineNo, ColNo), chars.ToString(), fontIds);
 			return true;
 		}
 
@@ -296,7 +302,7 @@ namespace Interop.TOC
 		public int TerInsertBookmark(int line, int Col, string name)
 		{
 			TerDeleteBookmark(name);
-			bookmarks.Add(new Bookmark(name, line == -1 && Col == -1 ? caret : AbsOf(line, Col)));
+			bookmarks.Add(new Bookmark(name, AbsOrCaret(line, Col)));
 			return 1;
 		}
 

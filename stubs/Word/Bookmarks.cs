@@ -44,21 +44,13 @@ namespace MsWord9
 		public int Start
 		{
 			get { return Live.Start; }
-			set
-			{
-				Live.Start = Span.Story.Clamp(value);
-				Span.End = Math.Max(Span.Start, Span.End);
-			}
+			set { Live.SetStart(value); }
 		}
 
 		public int End
 		{
 			get { return Live.End; }
-			set
-			{
-				Live.End = Span.Story.Clamp(value);
-				Span.Start = Math.Min(Span.Start, Span.End);
-			}
+			set { Live.SetEnd(value); }
 		}
 
 		public Range Range

@@ -27,27 +27,18 @@ namespace MsWord9
 		public int Start
 		{
 			get { return Span.Start; }
-			set
-			{
-				Span.Start = Story.Clamp(value);
-				Span.End = Math.Max(Span.Start, Span.End);
-			}
+			set { Span.SetStart(value); }
 		}
 
 		public int End
 		{
 			get { return Span.End; }
-			set
-			{
-				Span.End = Story.Clamp(value);
-				Span.Start = Math.Min(Span.Start, Span.End);
-			}
+			set { Span.SetEnd(value); }
 		}
 
 		public void SetRange(int Start, int End)
 		{
-			Span.Start = Story.Clamp(Math.Min(Start, End));
-			Span.End = Story.Clamp(Math.Max(Start, End));
+			Span.Set(Start, End);
 		}
 
 		/// <summary>the text as the range's text retrieval mode reads it; setting it replaces the text</summary>

@@ -18,6 +18,27 @@ namespace MsWord9
 
 		/// <summary>set for a bookmark: it goes when an edit deletes all it covers</summary>
 		internal Bookmark Bookmark;
+
+		/// <summary>moves the start, within the story; the end follows if it was before</summary>
+		internal void SetStart(int position)
+		{
+			Start = Story.Clamp(position);
+			End = Math.Max(Start, End);
+		}
+
+		/// <summary>moves the end, within the story; the start follows if it was after</summary>
+		internal void SetEnd(int position)
+		{
+			End = Story.Clamp(position);
+			Start = Math.Min(Start, End);
+		}
+
+		/// <summary>sets both ends, given in either order, within the story</summary>
+		internal void Set(int start, int end)
+		{
+			Start = Story.Clamp(Math.Min(start, end));
+			End = Story.Clamp(Math.Max(start, end));
+		}
 	}
 
 	/// <summary>positions of the marks of a field</summary>
@@ -163,9 +184,8 @@ namespace MsWord9
 		internal Span NewSpan(int start, int end)
 		{
 			Span span = new Span();
-			span.Start = Clamp(Math.Min(start, end));
-			span.End = Clamp(Math.Max(start, end));
 			Track(span);
+			span.Set(start, end);
 			return span;
 		}
 

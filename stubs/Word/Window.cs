@@ -106,8 +106,7 @@ namespace MsWord9
 		{
 			if (story != span.Story)
 				span = story.NewSpan(start, end);
-			span.Start = story.Clamp(System.Math.Min(start, end));
-			span.End = story.Clamp(System.Math.Max(start, end));
+			span.Set(start, end);
 			Typing = null;
 		}
 
