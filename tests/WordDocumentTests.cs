@@ -27,7 +27,8 @@ namespace ClientApps.Tests
 		private readonly Document word = new Document();
 
 		/// <summary>
-		/// what CreateDocument does up to releasing the COM objects (Marshal.ReleaseComObject needs real ones)
+		/// what CreateDocument does up to releasing the COM objects (Marshal.ReleaseComObject needs real ones): Word
+		/// starts the add-in (OnConnection), which hands out its document factory
 		/// </summary>
 		private WordDocument Attach(string text, int cursor)
 		{
@@ -63,14 +64,19 @@ namespace ClientApps.Tests
 		public void AttachFindsTheAreaBookmarksAndTheDocumentProperties()
 		{
 			word.Range().Text = "hello world";
-			word.Bookmarks.Add("IA_DA__60", word.Range(6, 11));
+			word.Bookmarks.Add("IA_DA_DOCA_60", word.Range(6, 11));
 			Office.DocumentProperties properties = (Office.DocumentProperties)word.CustomDocumentProperties;
 			properties.Add("IaDocGUID", false, Office.MsoDocProperties.msoPropertyTypeString, "G-1");
+			properties.Add("IaDocIdentifier", false, Office.MsoDocProperties.msoPropertyTypeString, "DOCA");
 			WordDocument doc = Attach(null, 0);
 
 			Assert.Equal("G-1", doc.Guid);
+			Assert.Equal("DOCA", doc.Id);
 			Assert.Equal(AreaType.Dictation, doc.GetArea(60).Type);
 			Assert.Equal("world", TextOf(doc, 60));
+			word.ActiveWindow.Selection.SetRange(0, 0);
+			int id = Dictate(doc, "new");
+			Assert.Equal("IA_DA_DOCA_" + id, ((WordArea)doc.GetArea(id)).BookmarkName);
 
 			doc.Id = "Doc1";
 			Assert.True(word.Bookmarks.Exists("IA_DA_Doc1_60"));

@@ -1513,7 +1513,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             {
                 Log(SmIaErrorLevel.Info, "GetDocumentID");
 
-                if (base.Id == null)
+                if (string.IsNullOrEmpty(base.Id))
                     base.Id = this["IaDocIdentifier"];
 
                 return base.Id; 

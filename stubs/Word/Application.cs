@@ -14,8 +14,13 @@ namespace MsWord9
 
 	public class Application : _Application
 	{
-		private readonly Office.COMAddIns addIns = new Office.COMAddIns();
+		private readonly Office.COMAddIns addIns;
 		private readonly Options options = new Options();
+
+		public Application()
+		{
+			addIns = new Office.COMAddIns(this);
+		}
 
 		public Office.COMAddIns COMAddIns
 		{

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using Extensibility;
 
 namespace Office
 {
@@ -19,6 +20,12 @@ namespace Office
 	public class COMAddIns
 	{
 		private readonly Hashtable addIns = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		private readonly object application;
+
+		internal COMAddIns(object application)
+		{
+			this.application = application;
+		}
 
 		public COMAddIn Item(ref object Index)
 		{
@@ -29,7 +36,7 @@ namespace Office
 				Type type = FindClass(progId);
 				if (type == null)
 					throw new COMException("The add-in " + progId + " is not registered.");
-				addIn = new COMAddIn(type);
+				addIn = new COMAddIn(type, application);
 				addIns[progId] = addIn;
 			}
 			return addIn;
@@ -62,35 +69,39 @@ namespace Office
 	}
 
 	/// <summary>
-	/// An add-in. Connecting loads it: an instance of its class, which is what the add-in hands to Word as its
-	/// object (the stand-in makes no extensibility handshake in which the add-in could hand another one).
+	/// An add-in. Connecting starts it as Word does: an instance of its class, started through IDTExtensibility2's
+	/// OnConnection with this COMAddIn, on which the add-in sets its object.
 	/// </summary>
 	public class COMAddIn
 	{
 		private readonly Type type;
-		private object instance;
+		private readonly object application;
+		private bool connected;
 
-		internal COMAddIn(Type type)
+		internal COMAddIn(Type type, object application)
 		{
 			this.type = type;
+			this.application = application;
 		}
 
 		public bool Connect
 		{
-			get { return instance != null; }
+			get { return connected; }
 			set
 			{
-				if (value && instance == null)
-					instance = Activator.CreateInstance(type);
+				if (value && !connected)
+				{
+					Array custom = new object[0];
+					((IDTExtensibility2)Activator.CreateInstance(type)).OnConnection(application, ext_ConnectMode.ext_cm_AfterStartup, this, ref custom);
+				}
 				else if (!value)
-					instance = null;
+					Object = null;
+				connected = value;
 			}
 		}
 
-		public object Object
-		{
-			get { return instance; }
-		}
+		/// <summary>what the add-in hands out, set by the add-in itself</summary>
+		public object Object { get; set; }
 	}
 
 	/// <summary>the custom properties of a document, by name (Word names the indexer Item)</summary>
