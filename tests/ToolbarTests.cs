@@ -167,7 +167,10 @@ namespace ClientApps.Tests
             customizing.SettingChanged += (s, e) => settingChanges++;
 
             Assert.False(customizing.AddToVisibleCommand.CanExecute(null));
+            int canExecuteChanges = 0;
+            customizing.AddToVisibleCommand.CanExecuteChanged += (s, e) => canExecuteChanges++;
             customizing.SelectedNotVisibleItem = toolbar[MainFunctionality.CorrectSpeechRecognition];
+            Assert.NotEqual(0, canExecuteChanges); // a bound button asks again
             Assert.True(customizing.AddToVisibleCommand.CanExecute(null));
             customizing.AddToVisibleCommand.Execute(null);
             Assert.True(toolbar[MainFunctionality.CorrectSpeechRecognition].IsVisible);
@@ -183,14 +186,14 @@ namespace ClientApps.Tests
             customizing.ResetToStandardCommand.Execute(null);
             Assert.False(toolbar[MainFunctionality.CorrectSpeechRecognition].IsVisible); // back to the default XML
             Assert.True(toolbar[MainFunctionality.SendToSpeechRecognition].IsVisible);
-            Assert.True(toolbar[MainFunctionality.SaveAndDownload].IsVisible);
+            Assert.False(toolbar[MainFunctionality.SaveAndDownload].IsVisible); // below Pro, as the toolbar's setup has it
             Assert.True(toolbar[MainFunctionality.ShowHideDpmDevicePanel].IsVisible);
             Assert.True(toolbar[MainFunctionality.ShowHideSpeechMikePanel].IsVisible);
             Assert.False(toolbar[MainFunctionality.ShowHideFootControlPanel].IsVisible);
             Assert.False(toolbar[MainFunctionality.ShowHideSpeechOnePanel].IsVisible);
             Assert.Equal(3, settingChanges);
 
-            // in admin mode, or at the Pro level for a transcriptionist, no device panel is standard
+            // in admin mode, or at the Pro level for a transcriptionist, no device panel is standard; Save & Download is at Pro
             customizing.IsInAdminMode = true;
             customizing.ResetToStandardCommand.Execute(null);
             Assert.False(toolbar[MainFunctionality.ShowHideDpmDevicePanel].IsVisible);
@@ -200,6 +203,7 @@ namespace ClientApps.Tests
             customizing.ResetToStandardCommand.Execute(null);
             Assert.False(toolbar[MainFunctionality.ShowHideDpmDevicePanel].IsVisible);
             Assert.False(toolbar[MainFunctionality.ShowHideSpeechMikePanel].IsVisible);
+            Assert.True(toolbar[MainFunctionality.SaveAndDownload].IsVisible);
         }
 
         [Fact]

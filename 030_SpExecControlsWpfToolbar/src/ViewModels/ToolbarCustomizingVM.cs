@@ -33,6 +33,8 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
             AddToVisibleCommand = new RelayCommand(AddToVisible, () => SelectedNotVisibleItem != null);
             RemoveFromVisibleCommand = new RelayCommand(RemoveFromVisible, () => SelectedVisibleItem != null && !SelectedVisibleItem.IsAlwaysVisible);
             ResetToStandardCommand = new RelayCommand(ResetToStandard);
+            // the commands' conditions read the selections: have the buttons ask them again
+            PropertyChanged += (s, e) => { AddToVisibleCommand.RaiseCanExecuteChanged(); RemoveFromVisibleCommand.RaiseCanExecuteChanged(); };
         }
 
         public RelayCommand AddToVisibleCommand { get; private set; }
@@ -98,7 +100,7 @@ namespace SpExec.Controls.Wpf.Toolbar.ViewModels
                             break;
 
                         case MainFunctionality.SaveAndDownload:
-                            item.IsVisible = (ApplicationInfo.I.Level != ApplicationLevel.Pro) && 
+                            item.IsVisible = (ApplicationInfo.I.Level == ApplicationLevel.Pro) && 
                                              !IsInAdminMode;
                             break;
                             
