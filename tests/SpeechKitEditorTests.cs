@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -282,11 +283,22 @@ namespace ClientApps.Tests
         {
             var session = new RecorderSession("doctor", "English", "Cardiology", Path.Combine(_folder, "dictation.wav"));
             using (var window = new EditorWindow())
-            using (var editor = new RichTextBox { Text = "The patient is well." })
+            using (var editor = SpeechMagicEditorTests.NewEditor())
             {
-                var recorder = new SpeechKitRecorderVM(session, window, new DictationPropertiesVM(), new MetadataExchangeControl(), EditorType.Recorder);
-                // the editor control's part: the document's content
+                editor.Text = "The patient is well.";
+                // the start program hands the session's state on before the view model's own handler runs
+                SpeechKitRecorderVM recorder = null;
+                session.StateChanged += state => recorder.SpeechKitRecognitionState = state;
+                recorder = new SpeechKitRecorderVM(session, window, new DictationPropertiesVM(), new MetadataExchangeControl(), EditorType.Recorder);
+                // the editor control's part: the document's content and its protection
                 recorder.SaveRtfContent += () => editor.Rtf;
+                window.Controls.Add(editor);
+                // as SpeechKitControl.Bind binds it (the box's class is internal: its property by name)
+                ParameterExpression box = Expression.Parameter(typeof(RichTextBox));
+                editor.BindOneWay(Expression.Lambda<Func<RichTextBox, object>>(Expression.Convert(
+                    Expression.Property(Expression.Convert(box, editor.GetType()), "IsDocumentProtected"), typeof(object)), box),
+                    recorder, x => x.IsDocumentProtected);
+                Func<bool> isProtected = () => (bool)editor.GetType().GetProperty("IsDocumentProtected").GetValue(editor);
                 try
                 {
                     Assert.Same(recorder, window.DataContext);
@@ -296,6 +308,7 @@ namespace ClientApps.Tests
                     // while the device records, the document is not saved, and a bookmark marks the recording
                     session.Record();
                     Assert.Equal(RecognitionState.Recognizing, recorder.State);
+                    Assert.True(isProtected()); // the box takes no input while the device records
                     editor.Text = "The patient is not well.";
                     recorder.ExecuteCommand(Command.Save);
                     Assert.DoesNotContain("not well", File.ReadAllText(session.DocumentFilePath));
@@ -303,6 +316,7 @@ namespace ClientApps.Tests
                     Assert.Single(session.Bookmarks);
 
                     session.Stop();
+                    Assert.False(isProtected());
                     recorder.ExecuteCommand(Command.SpeechKitInsertBookmark);
                     Assert.Single(session.Bookmarks);
                     recorder.ExecuteCommand(Command.Save);

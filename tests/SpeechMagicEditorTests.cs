@@ -32,7 +32,7 @@ namespace ClientApps.Tests
         /// The editor's rich text box (SpeechMagicRichTextBox, the IRtfEditor that the editor control hands to the
         /// sessions), with its window.
         /// </summary>
-        private static RichTextBox NewEditor()
+        internal static RichTextBox NewEditor()
         {
             Type type = typeof(SpeechMagicRecorderVM).Assembly.GetType("SpeechExec.Recognition.SpeechMagic.UI.Controls.SpeechMagicRichTextBox");
             RichTextBox editor = (RichTextBox)Activator.CreateInstance(type, true);

@@ -41,10 +41,13 @@ namespace SpeechKitRecorder
                     ImperfectAudioPlayManager.I.Open(audioFile, null);
                 }
 
-                // the view model binds the window (and its editor control) to itself
-                var editor = new SpeechKitRecorderVM(session, window, new DictationPropertiesVM(), new MetadataExchangeControl(), editorType);
-                editor.SpeechKitRecognitionState = session.State;
+                // the session's state reaches the view model before the view model's own handler changes State, on
+                // which the document's protection follows SpeechKitRecognitionState
+                SpeechKitRecorderVM editor = null;
                 session.StateChanged += state => editor.SpeechKitRecognitionState = state;
+                // the view model binds the window (and its editor control) to itself
+                editor = new SpeechKitRecorderVM(session, window, new DictationPropertiesVM(), new MetadataExchangeControl(), editorType);
+                editor.SpeechKitRecognitionState = session.State;
                 string templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates");
                 editor.AvailableTemplateFilePaths = Directory.Exists(templates) ? Directory.GetFiles(templates) : new string[0];
                 if (editorType == EditorType.CorrectionWindow)
