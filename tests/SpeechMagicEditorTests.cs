@@ -63,15 +63,20 @@ namespace ClientApps.Tests
         public void DictationRecordedIntoTheEditorIsSavedAndAnAutotextInsertedAtTheCursor()
         {
             RichTextBox editor = NewEditor();
-            var session = new RecorderSession("doctor", "General", "the patient is well") { WordInterval = 20 };
+            var session = new RecorderSession("doctor", "General", "the patient is well today follow up in two weeks") { WordInterval = 20 };
             session.CreateTextDocumentInUIThread((IRtfEditor)editor);
 
             session.Record();
             Assert.Equal(AudioState.Recording, session.State);
-            WaitFor(() => editor.Text == "the patient is well");
+            WaitFor(() => editor.Text.StartsWith("the patient is well today"));
             session.Stop();
-            Area dictation = (Area)session.Document.GetAreas(AreaType.Dictation, false).Cast<IArea>().Single();
-            Assert.Equal(editor.TextLength, dictation.EndPosition - dictation.StartPosition);
+            session.Record(); // a second recording goes on after one blank
+            WaitFor(() => editor.Text.EndsWith("weeks"));
+            session.Stop();
+            Assert.Equal("the patient is well today follow up in two weeks", editor.Text);
+            Area[] dictations = session.Document.GetAreas(AreaType.Dictation, false).Cast<Area>().ToArray();
+            Assert.Equal(2, dictations.Length);
+            Assert.Equal(editor.TextLength, dictations.Sum(dictation => dictation.EndPosition - dictation.StartPosition));
 
             session.AvailableAutotexts.Add(new AutotextWithoutContext
             {

@@ -284,6 +284,7 @@ namespace SpeechExec.Recognition.SpeechMagic.Sessions
         private void Dictate(string word)
         {
             IInternalTI textInterface = Document;
+            string blank = " ";
             if (_dictationAreaId < 0 || Document.GetArea(_dictationAreaId) == null)
             {
                 InsertCondition condition;
@@ -292,12 +293,14 @@ namespace SpeechExec.Recognition.SpeechMagic.Sessions
                 int[] hybridChildIds;
                 _dictationAreaId = textInterface.InsertDictationArea(out condition, out split1, out split2, out selectionSplit1,
                     out selectionSplit2, out hybridAreaId, out hybridChildIds, out nextAreaId);
-                textInterface.AddText(_dictationAreaId, word);
+                // a recording's first word: no blank at the start of the text or after a paragraph mark
+                string before = Document.GetTextBetweenAreas(-1, _dictationAreaId);
+                if (before.Length == 0 || before.EndsWith("\r") || before.EndsWith("\n"))
+                {
+                    blank = string.Empty;
+                }
             }
-            else
-            {
-                textInterface.AddText(_dictationAreaId, " " + word);
-            }
+            textInterface.AddText(_dictationAreaId, blank + word);
         }
 
         public AudioWizardResult StartAudioWizard(IntPtr parentHandle)
