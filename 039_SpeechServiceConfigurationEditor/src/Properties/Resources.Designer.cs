@@ -1054,6 +1054,15 @@ namespace SpeechServiceConfigurationEditor.Impl.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Show details.
+        /// </summary>
+        public static string lnkShowDetails {
+            get {
+                return ResourceManager.GetString("lnkShowDetails", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Test Database Settings Without Saving....
         /// </summary>
         public static string lnkTestDatabaseSettingsWithoutSaving {
