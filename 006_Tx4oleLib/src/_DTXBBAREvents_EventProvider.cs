@@ -61,7 +61,7 @@ namespace Tx4oleLib {
             try {
                 // count is read before any removal. The loop breaks right after RemoveAt, so it
                 // never walks the shifted indices.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < count) {
                     do {
@@ -126,7 +126,7 @@ namespace Tx4oleLib {
         public void remove_MouseMove(_DTXBBAREvents_MouseMoveEventHandler fMouseMove) {
             Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < count) {
                     do {
@@ -185,7 +185,7 @@ namespace Tx4oleLib {
         public void remove_MouseDown(_DTXBBAREvents_MouseDownEventHandler fMouseDown) {
             Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < count) {
                     do {
@@ -236,11 +236,24 @@ namespace Tx4oleLib {
    
 
         /// <summary>
-        /// Calls Finalize through reflection (C# allows no direct call), then tells the garbage
-        /// collector not to run the finalizer again for this object.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to run the finalizer for this object.
         /// </summary>
         public void Dispose() {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            Monitor.Enter(this);
+            try {
+                if ((object)m_ConnectionPoint != null) {
+                    foreach (_DTXBBAREvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
