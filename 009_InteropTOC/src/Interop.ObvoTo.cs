@@ -115,7 +115,7 @@ namespace Interop.TOC
                 int index, count;
                 // count is read once, before the loop. The loop breaks right after RemoveAt, so it
                 // never indexes the shortened list past its end.
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -201,7 +201,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -264,7 +264,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -332,7 +332,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -396,7 +396,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -459,7 +459,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -522,7 +522,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -585,7 +585,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -648,7 +648,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -711,7 +711,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -772,7 +772,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -835,7 +835,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -894,7 +894,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -958,7 +958,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1019,7 +1019,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1080,7 +1080,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1140,7 +1140,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1201,7 +1201,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1262,7 +1262,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1323,7 +1323,7 @@ namespace Interop.TOC
             try
             {
                 int index, count;
-                count = m_aEventSinkHelpers.Count;
+                count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (index = 0; index < count; index++)
                 {
                     _DTocEvents_SinkHelper helper = (_DTocEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1358,12 +1358,29 @@ namespace Interop.TOC
         }
 
         /// <summary>
-        /// Runs the provider's Finalize method directly, then tells the garbage collector not to
-        /// call it again, so this cleanup happens on this call rather than during collection.
+        /// Unadvises every remaining helper and releases the connection point, then tells the
+        /// garbage collector not to run the finalizer.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DTocEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
