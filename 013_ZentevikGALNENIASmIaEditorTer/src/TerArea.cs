@@ -287,6 +287,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 			using(new TerDocumentLog("TerArea", "Show", new object[] {showArea}))
 			{
 				terDocument.Locked = terDocument.Locked + 1;
+				try
+				{
 
 				// show the area
 				if (showArea && storedTextHandle >= 0)
@@ -296,12 +298,13 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 					int oldPos = terDocument.TOC.TerGetCaretPos();
 
 					// retrieve RTF-Text from storage handle
-					string rtf = GlobalLock(storedTextHandle);
+					string rtf = Marshal.PtrToStringAnsi(GlobalLock(storedTextHandle));
 
 					rtf = terDocument.RemoveIABookmarksFromRtfString(rtf);
 
 					terDocument.TOC.InsertRtfBuf(rtf, rtf.Length, -1, -1, 1);
 					GlobalUnlock(storedTextHandle);
+					GlobalFree(storedTextHandle);
 					StartPosition = oldPos;
 					storedTextHandle = -1;
 					SetCursorToEnd();
@@ -345,7 +348,11 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 					terDocument.RestoreEmptyAreas = false;
 				}
 
-				terDocument.Locked = terDocument.Locked - 1;
+				}
+				finally
+				{
+					terDocument.Locked = terDocument.Locked - 1;
+				}
 			}
 		}
 
@@ -570,9 +577,12 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 		#endregion
 
 		[DllImport("kernel32.dll", SetLastError=true)]
-		private static extern string GlobalLock(int hMem);
+		private static extern IntPtr GlobalLock(int hMem);
 
 		[DllImport("kernel32.dll", SetLastError=true)]
 		private static extern bool GlobalUnlock(int hMem);
+
+		[DllImport("kernel32.dll", SetLastError=true)]
+		private static extern IntPtr GlobalFree(int hMem);
 	}
 }

@@ -1,10 +1,8 @@
-/* Stand-in for the kernel32 global-memory functions GlobalAlloc, GlobalLock and GlobalUnlock, which Mono on Linux
-   lacks. The TOC control stand-in (stubs/TocControl) hands out the selected text and RTF in such memory, and 013's
-   TerDocument and TerArea read it with GlobalLock. ClientApps.dll.config maps these kernel32.dll entries to this
-   library; the build makes it with gcc (see README.md, "Stand-ins (stubs/)").
-   A handle is a small positive number: 013 keeps handles in an int. GlobalLock hands out the block itself. A caller
-   that declares GlobalLock to return a string (as 013 does) has the block freed by its marshaler after the copy, as
-   .NET does on Windows: that block is the caller's then, and its handle is not locked again. */
+/* Stand-in for the kernel32 global-memory functions GlobalAlloc, GlobalLock, GlobalUnlock and GlobalFree, which Mono
+   on Linux lacks. The TOC control stand-in (stubs/TocControl) hands out the selected text and RTF in such memory, and
+   013's TerDocument and TerArea read it with GlobalLock and free it with GlobalFree. ClientApps.dll.config maps these
+   kernel32.dll entries to this library; the build makes it with gcc (see README.md, "Stand-ins (stubs/)").
+   A handle is a small positive number: 013 keeps handles in an int. GlobalLock hands out the block itself. */
 #include <stdint.h>
 #include <stdlib.h>
 
@@ -60,4 +58,16 @@ int GlobalUnlock(intptr_t handle)
 	if (!found || !found->locks)
 		return 0;
 	return --found->locks != 0;
+}
+
+/* Frees the block even while it is locked, as on Windows; NULL on success, the handle itself when it names no block. */
+intptr_t GlobalFree(intptr_t handle)
+{
+	struct block *found = find(handle);
+	if (!found || !found->memory)
+		return handle;
+	free(found->memory);
+	found->memory = NULL;
+	found->locks = 0;
+	return 0;
 }
