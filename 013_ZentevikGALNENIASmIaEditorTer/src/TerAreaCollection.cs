@@ -167,7 +167,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 					}
 					else if(filterOptions.ExpandDirection == Direction.left)
 					{
-						candidate = area.StartPosition < selStart ? area : null;
+						candidate = (!filterOptions.RestrictToSelection || area.StartPosition < selStart) ? area : null;
 						if(candidate != null)
 							currentArea = candidate;
 					}
