@@ -259,6 +259,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 		using (TerDocumentLog log = new TerDocumentLog("TerAutotextArea", "SetAutotextFromString", text, leadingBlank, trailingBlank))
 		{
 		    terDocument.Locked++;
+		    try
+		    {
 		    CleanUp();
 
 		    StoreCurrentHybrids();
@@ -287,7 +289,11 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 		    RefreshHighlighting();
 		    terDocument.FreeNestedArea(this, AreaType.HYPERTEXT);
 		    terDocument.SetSelection(new TerRange(terDocument.TOC, textStart + text.Length + 1, textStart + text.Length+1), true);
+		    }
+		    finally
+		    {
 		    terDocument.Locked--;
+		    }
 		}
 		}
 
@@ -295,6 +301,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 		{
 		using (TerDocumentLog log = new TerDocumentLog("TerAutotextArea", "SetAutotextFromMemory", leadingBlank, trailingBlank))
 		{
+			terDocument.Locked ++;
 			try
 			{
 				if (documentData == null)
@@ -304,7 +311,6 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 				}
 
 				//since we can be in an event handler, make absolutely sure stuff is not recalculated/redrawn
-				terDocument.Locked ++;
 				terDocument.TOC.TerEnableRefresh(0);
 
 				CleanUp();
@@ -396,10 +402,10 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 				{
 					terDocument.SetSelection(new TerRange(terDocument.TOC, EndPosition + 1, EndPosition + 1), true); // cursor after Autotext
 				}
-				terDocument.Locked --;
 			}
 			finally
 			{
+			    terDocument.Locked --;
 			    terDocument.TOC.TerEnableRefresh(1);
 			}
 		}
