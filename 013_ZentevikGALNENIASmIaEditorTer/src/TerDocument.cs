@@ -38,7 +38,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
         private bool bBookmarksFound;
 
         [DllImport("kernel32.dll", SetLastError = true)]
-        static extern string GlobalLock(int hMem);
+        static extern IntPtr GlobalLock(int hMem);
         [DllImport("kernel32.dll", SetLastError = true)]
         static extern int GlobalFree(int hMem);
         [DllImport("kernel32.dll", SetLastError = true)]
@@ -252,11 +252,10 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
                     a.RenewAreaData();
                     a.RefreshHighlighting();
                 }
-
-                Load = false;
             }
             finally
             {
+                Load = false;
                 TOC.TerEnableRefresh(1);
             }
 
@@ -271,6 +270,10 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
         {
             using (TerDocumentLog log = new TerDocumentLog("SmIaTerDocument", "Dispose"))
             {
+                if (nativeWindow != null)
+                {
+                    nativeWindow.ReleaseHandle();
+                }
             }
         }
 
@@ -436,8 +439,9 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
                 int dataLen = 0;
                 int globHandle = TOC.TerGetRtfSel(ref dataLen);
 
-                string str = GlobalLock(globHandle);
+                string str = Marshal.PtrToStringAnsi(GlobalLock(globHandle));
                 GlobalUnlock(globHandle);
+                GlobalFree(globHandle);
 
                 if (str == null || str.Length == 0)
                 {
@@ -478,42 +482,47 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 
                 Locked++;
 
-                CleanUp(AreaType.AllAreas);
-
-                TOC.SelectTerText(0, -1, INT_HIGHVALUE, -1, 0);
-                TOC.TerDeleteBlock(1);
-
-                char[] rtfChar = new char[documentData.Length];
-                for (int i = 0; i < documentData.Length; i++)
+                try
                 {
-                    rtfChar[i] = (char)documentData[i];
+                    CleanUp(AreaType.AllAreas);
+
+                    TOC.SelectTerText(0, -1, INT_HIGHVALUE, -1, 0);
+                    TOC.TerDeleteBlock(1);
+
+                    char[] rtfChar = new char[documentData.Length];
+                    for (int i = 0; i < documentData.Length; i++)
+                    {
+                        rtfChar[i] = (char)documentData[i];
+                    }
+                    string rtfStr = new String(rtfChar);
+
+                    string rtfStrWithoutBookmarks = RemoveIABookmarksFromRtfString(rtfStr);
+
+                    TOC.InsertRtfBuf(rtfStrWithoutBookmarks, rtfStrWithoutBookmarks.Length, -1, -1, 1);
+
+                    // replace in rtf-stream
+                    if (metaData != null && metaData.Length > 0)
+                    {
+                        AreaData[] data;
+                        char[] metaChar = new char[metaData.Length];
+                        for (int i = 0; i < metaChar.Length; i++)
+                        {
+                            metaChar[i] = (char)metaData[i];
+                        }
+                        string metaStr = new String(metaChar);
+
+                        LoadMetaDataFromString(metaStr, out data);
+
+                        if (data != null)
+                        {
+                            Initialize(data);
+                        }
+                    }
                 }
-                string rtfStr = new String(rtfChar);
-
-                string rtfStrWithoutBookmarks = RemoveIABookmarksFromRtfString(rtfStr);
-
-                TOC.InsertRtfBuf(rtfStrWithoutBookmarks, rtfStrWithoutBookmarks.Length, -1, -1, 1);
-
-                // replace in rtf-stream
-                if (metaData != null && metaData.Length > 0)
+                finally
                 {
-                    AreaData[] data;
-                    char[] metaChar = new char[metaData.Length];
-                    for (int i = 0; i < metaChar.Length; i++)
-                    {
-                        metaChar[i] = (char)metaData[i];
-                    }
-                    string metaStr = new String(metaChar);
-
-                    LoadMetaDataFromString(metaStr, out data);
-
-                    if (data != null)
-                    {
-                        Initialize(data);
-                    }
+                    Locked--;
                 }
-
-                Locked--;
             }
         }
 
@@ -1147,7 +1156,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
             using (TerDocumentLog log = new TerDocumentLog("TerDocument", String.Format("SplitArea {0},{1}", areaId, pos)))
             {
                 TerArea area = (TerArea)this.GetArea(areaId);
-                return SplitArea(area, area.StartPosition + pos, true);
+                return SplitArea(area, area.StartPosition + pos, includeSplitPosition);
             }
         }
 
@@ -1787,8 +1796,9 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
                 int dummy = 0;
                 int iHandle = tocDocument.TerGetTextSel(ref dummy);
 
-                string str = GlobalLock(iHandle);
+                string str = Marshal.PtrToStringAnsi(GlobalLock(iHandle));
                 GlobalUnlock(iHandle);
+                GlobalFree(iHandle);
 
                 if (str == null) str = "";
 
