@@ -266,6 +266,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 			}
 
 			bool setAreaText = false;
+			int origStart = this.StartPosition;
 
 			if(text[0] != '[')
 			{
@@ -287,7 +288,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Ter
 
 				if(index >= 0)
 				{
-					this.EndPosition = this.StartPosition + index + 1;
+					this.EndPosition = origStart + index + 1;
 				}
 				else
 				{
