@@ -2809,6 +2809,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			using(TextDocumentLog tTmpLog = new TextDocumentLog("IInternalTI", "InsertMacro", sPath, metaData, sName, a_bLeadingBlank, a_bTrailingBlank ) )
 			{
 				this.LockVisualisationGuard();
+				try
+				{
 
 				Zentevik.GALNENIA.SmIa.Editor.TextInterface.IAutotextArea new_autotext_area =  (Zentevik.GALNENIA.SmIa.Editor.TextInterface.IAutotextArea) this.InternalInsertArea( Zentevik.GALNENIA.SmIa.Editor.TextInterface.AreaType.Autotext, out condition, out splittedAreas1, out splittedAreas2, out selectionSplitAreas1, out selectionSplitAreas2,
 					out hybridAreaID, out hybridChildIDs, out nextAreaID );
@@ -2816,9 +2818,12 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 				new_autotext_area.FromSpeech = !(a_bFromSpeech == 0);
 				new_autotext_area.SetAutotext( sPath, metaData, sName, (a_bLeadingBlank == 0)?false:true, (a_bTrailingBlank == 0)?false:true );
 
-				this.UnlockVisualisationGuard();
-
 				return new_autotext_area.Id;
+				}
+				finally
+				{
+					this.UnlockVisualisationGuard();
+				}
 			}
 		}
 
@@ -2840,6 +2845,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			using(TextDocumentLog tTmpLog = new TextDocumentLog("IInternalTI", "InsertMacro", a_bLeadingBlank, a_bTrailingBlank ) )
 			{
 				this.LockVisualisationGuard();
+				try
+				{
 
 				Zentevik.GALNENIA.SmIa.Editor.TextInterface.IAutotextArea new_autotext_area =  (Zentevik.GALNENIA.SmIa.Editor.TextInterface.IAutotextArea) this.InternalInsertArea( Zentevik.GALNENIA.SmIa.Editor.TextInterface.AreaType.Autotext, out condition, out splittedAreas1, out splittedAreas2, out selectionSplitAreas1, out selectionSplitAreas2,
 					out hybridAreaID, out hybridChildIDs, out nextAreaID );
@@ -2847,9 +2854,12 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 				new_autotext_area.FromSpeech = !(a_bFromSpeech == 0);
 				((Zentevik.GALNENIA.SmIa.Editor.Base.Interfaces.IInternalAutotextArea) new_autotext_area ).SetAutotextFromMemory( documentData, metaData, (a_bLeadingBlank == 0)?false:true, (a_bTrailingBlank == 0)?false:true );
 
-				this.UnlockVisualisationGuard();
-
 				return new_autotext_area.Id;
+				}
+				finally
+				{
+					this.UnlockVisualisationGuard();
+				}
 			}
 		}
 
@@ -2874,6 +2884,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			using(TextDocumentLog tTmpLog = new TextDocumentLog("IInternalTI", "InsertMacro", sString, a_bLeadingBlank, a_bTrailingBlank ) )
 			{
 				this.LockVisualisationGuard();
+				try
+				{
 
 				Zentevik.GALNENIA.SmIa.Editor.TextInterface.IAutotextArea new_autotext_area =  (Zentevik.GALNENIA.SmIa.Editor.TextInterface.IAutotextArea) this.InternalInsertArea( Zentevik.GALNENIA.SmIa.Editor.TextInterface.AreaType.Autotext, out condition, out splittedAreas1, out splittedAreas2, out selectionSplitAreas1, out selectionSplitAreas2,
 					out hybridAreaID, out hybridChildIDs, out nextAreaID );
@@ -2881,9 +2893,12 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 				new_autotext_area.FromSpeech = !(a_bFromSpeech == 0);
 				((Zentevik.GALNENIA.SmIa.Editor.Base.Interfaces.IInternalAutotextArea) new_autotext_area ).SetAutotextFromString( sString, (a_bLeadingBlank == 0)?false:true, (a_bTrailingBlank == 0)?false:true );
 
-				this.UnlockVisualisationGuard();
-
 				return new_autotext_area.Id;
+				}
+				finally
+				{
+					this.UnlockVisualisationGuard();
+				}
 			}
 		}
 
@@ -3037,14 +3052,20 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			using(new TextDocumentLog("IInternalTI", "HideArea", a_rtId))
 			{
 				this.LockVisualisationGuard();
-				Area oArea = (Area)GetArea(a_rtId);
-				if(oArea==null)
+				try
 				{
-					TextDocumentLog.Trace("IInternalTI", "HideArea", "could not find area with id="+a_rtId.ToString(), SmIaErrorLevel.FatalError );
-					throw new IaException("could not find area with id="+a_rtId.ToString());
+					Area oArea = (Area)GetArea(a_rtId);
+					if(oArea==null)
+					{
+						TextDocumentLog.Trace("IInternalTI", "HideArea", "could not find area with id="+a_rtId.ToString(), SmIaErrorLevel.FatalError );
+						throw new IaException("could not find area with id="+a_rtId.ToString());
+					}
+					oArea.Show(false);
 				}
-				oArea.Show(false);
-				this.UnlockVisualisationGuard();
+				finally
+				{
+					this.UnlockVisualisationGuard();
+				}
 			}
 		}
 
@@ -3069,14 +3090,20 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			using(new TextDocumentLog("IInternalTI", "ShowArea", a_rtId))
 			{
 				this.LockVisualisationGuard();
-				Area oArea = (Area)GetArea(a_rtId);
-				if(oArea==null)
+				try
 				{
-					TextDocumentLog.Trace("IInternalTI", "ShowArea", "could not find area with id="+a_rtId.ToString(), SmIaErrorLevel.FatalError );
-					throw new IaException("could not find area with id="+a_rtId.ToString());
+					Area oArea = (Area)GetArea(a_rtId);
+					if(oArea==null)
+					{
+						TextDocumentLog.Trace("IInternalTI", "ShowArea", "could not find area with id="+a_rtId.ToString(), SmIaErrorLevel.FatalError );
+						throw new IaException("could not find area with id="+a_rtId.ToString());
+					}
+					oArea.Show(true);
 				}
-				oArea.Show(true);
-				this.UnlockVisualisationGuard();
+				finally
+				{
+					this.UnlockVisualisationGuard();
+				}
 			}
 		}
 
