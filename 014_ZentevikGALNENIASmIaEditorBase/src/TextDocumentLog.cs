@@ -7,6 +7,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 		private static int logDepth = 0;
 		private string className = "";
 		private string methodName = "";
+		private bool entered = false;
 		public TextDocumentLog( string className , string method , params object[] paramList )
 		{
 			if( !Common.SmIaTrace.IsEnabled( Common.SmIaErrorLevel.Everything ) )
@@ -15,6 +16,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 			this.methodName = method;
 			MethodTrace( String.Format("ENTER {0}" , className) , method , paramList );
 			logDepth++;
+			entered = true;
 		}
 
 
@@ -140,9 +142,10 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Base
 
 		public void Dispose()
 		{
-			if( !Common.SmIaTrace.IsEnabled( Common.SmIaErrorLevel.Everything ) )
+			if( !entered )
 				return;
 
+			entered = false;
 			logDepth--;
             MethodTrace( String.Format("EXIT {0}" , this.className ) , this.methodName );
 		}
