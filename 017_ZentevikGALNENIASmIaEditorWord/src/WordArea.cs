@@ -369,7 +369,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 			}
 
 			string sText = oOwnRange.Text;
-			oOwnRange.Application.CleanString(sText);
+			sText = oOwnRange.Application.CleanString(sText);
 
 			return sText;
 		}
