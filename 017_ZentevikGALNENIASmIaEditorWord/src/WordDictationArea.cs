@@ -481,6 +481,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                 {
                     RestoreArea(IaDoc.GetRange(rngWordDocSplitArea.End, rngWordDocArea.End));
                     m_oSplitAreaRanges.Remove(1);
+                    rngWordDocArea = this.Range;
                 }
             }
             if (m_oSplitAreaRanges.Count > 0)
