@@ -124,6 +124,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 
         public override void FreeResources()
         {
+            AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler( ResolveEventHandler );
             if (mWordDoc != null)
             {
                 while (Marshal.ReleaseComObject(mWordDoc) != 0) { };
@@ -1327,7 +1328,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                         }
                         catch (Exception e2)
                         {
-                            Log(SmIaErrorLevel.Error, "2. Error persisting AreaAttributes for area " + area.BookmarkName + " " + e1.ToString());
+                            Log(SmIaErrorLevel.Error, "2. Error persisting AreaAttributes for area " + area.BookmarkName + " " + e2.ToString());
                         }
                     }
                 }
