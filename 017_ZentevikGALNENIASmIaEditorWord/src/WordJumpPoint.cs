@@ -71,7 +71,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 
 				foreach (int iID in jpIDs.Keys)
 				{
-					AddCharacterVariable(Strings.Chr(iID).ToString(), (Document) oRng.Parent);
+					AddCharacterVariable(GetVariableCharacter(iID).ToString(), (Document) oRng.Parent);
 				}
 			}
 			catch (Exception ex)
@@ -475,7 +475,28 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 
 		private static string GetCharacterVariableName(char chr)
 		{
-			return c_sDocVariablePrefix + Strings.Asc(chr);
+			int iCode = Strings.Asc(chr);
+			if (Strings.Chr(iCode) != chr)
+			{
+				iCode = Strings.AscW(chr);
+			}
+			return c_sDocVariablePrefix + iCode;
+		}
+
+		private static char GetVariableCharacter(int iID)
+		{
+			try
+			{
+				char chr = Strings.Chr(iID);
+				if (GetCharacterVariableName(chr) == c_sDocVariablePrefix + iID)
+				{
+					return chr;
+				}
+			}
+			catch (ArgumentException)
+			{
+			}
+			return Strings.ChrW(iID);
 		}
 
 		private void AddCharacterVariable(string chr)
