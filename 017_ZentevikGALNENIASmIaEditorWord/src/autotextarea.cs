@@ -81,7 +81,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             WordAutotextArea.InsertTextFromFileArgs oArgs;
             oArgs = args != null ? (InsertTextFromFileArgs)args : new InsertTextFromFileArgs();
             oRng.InsertFile(oArgs.FileName, oArgs.AutotextName, false, false, false);
-            bDeleteDummyParagraph = oArgs.AutotextName.Length == 0;
+            bDeleteDummyParagraph = string.IsNullOrEmpty(oArgs.AutotextName);
 
             if (!bDeleteDummyParagraph)
             {
@@ -331,8 +331,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
 
                             // Copy the last controlled range
                             rCR = oCR.Range.Duplicate;
-                            //move to start
-                            rCR.Collapse(MsWord9.WdCollapseDirection.wdCollapseStart);
+                            //move to end
+                            rCR.Collapse(MsWord9.WdCollapseDirection.wdCollapseEnd);
 
                             rCR.HighlightColorIndex = MsWord9.WdColorIndex.wdAuto;
                         }
@@ -399,7 +399,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             //add last existing content
             if (iPrevPos < oRng.End)
             {
-                var _with3 = this.IaDoc.GetRange(iPrevPos, oRng.End);
+                var _with3 = this.IaDoc.GetRange(this.Range.StoryType, iPrevPos, oRng.End);
                 m_oColControlledRanges.Add(new ControlledRange(_with3.Duplicate), null, null, null);
             }
         }
