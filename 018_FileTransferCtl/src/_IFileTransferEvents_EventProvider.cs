@@ -73,7 +73,7 @@ namespace FileTransferCtl
 			{
 				// size is read before RemoveAt, so it still counts the helper being removed; a
 				// value of 1 means the list is about to become empty.
-				int size = m_aEventSinkHelpers.Count;
+				int size = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -122,7 +122,7 @@ namespace FileTransferCtl
 		{
 			lock( this )
 			{
-				int size = m_aEventSinkHelpers.Count;
+				int size = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -161,7 +161,7 @@ namespace FileTransferCtl
 		{
 			lock( this )
 			{
-				int size = m_aEventSinkHelpers.Count;
+				int size = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -200,7 +200,7 @@ namespace FileTransferCtl
 		{
 			lock( this )
 			{
-				int size = m_aEventSinkHelpers.Count;
+				int size = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -239,7 +239,7 @@ namespace FileTransferCtl
 		{
 			lock( this )
 			{
-				int size = m_aEventSinkHelpers.Count;
+				int size = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -270,8 +270,21 @@ namespace FileTransferCtl
 
 		public void Dispose()
 		{
-			// GC.SuppressFinalize then keeps the runtime from finalizing this instance again.
-			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			// Unadvises every remaining helper and releases the connection point; GC.SuppressFinalize
+			// then keeps the runtime from finalizing this instance.
+			lock( this )
+			{
+				if( null != m_ConnectionPoint )
+				{
+					foreach( _IFileTransferEvents_SinkHelper EvSink in m_aEventSinkHelpers )
+					{
+						m_ConnectionPoint.Unadvise( EvSink.m_dwCookie );
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
