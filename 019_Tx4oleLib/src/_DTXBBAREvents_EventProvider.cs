@@ -50,7 +50,7 @@ internal sealed partial class _DTXBBAREvents_EventProvider : IDisposable
 {
 	lock (this)
 {
-		int count = m_aEventSinkHelpers.Count;
+		int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 		for (int i = 0; (i < count); (i)++)
 {
 			_DTXBBAREvents_SinkHelper helper = (_DTXBBAREvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -95,7 +95,7 @@ internal sealed partial class _DTXBBAREvents_EventProvider : IDisposable
 {
 	lock (this)
 {
-		int count = m_aEventSinkHelpers.Count;
+		int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 		for (int i = 0; (i < count); (i)++)
 {
 			_DTXBBAREvents_SinkHelper helper = (_DTXBBAREvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -134,7 +134,7 @@ internal sealed partial class _DTXBBAREvents_EventProvider : IDisposable
 {
 	lock (this)
 {
-		int count = m_aEventSinkHelpers.Count;
+		int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 		for (int i = 0; (i < count); (i)++)
 {
 			_DTXBBAREvents_SinkHelper helper = (_DTXBBAREvents_SinkHelper) m_aEventSinkHelpers[i];
