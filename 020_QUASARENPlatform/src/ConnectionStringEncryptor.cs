@@ -29,10 +29,11 @@ namespace QUASAREN.Platform
                 cspparms.Flags = CspProviderFlags.UseMachineKeyStore | CspProviderFlags.UseExistingKey | CspProviderFlags.NoPrompt;
                 cspparms.KeyContainerName = containerName;
 
-                RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048, cspparms);
-
-                var bytevalue = Encoding.UTF8.GetBytes(value);
-                encryptedByteArray = rsa.Encrypt(bytevalue, true);
+                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048, cspparms))
+                {
+                    var bytevalue = Encoding.UTF8.GetBytes(value);
+                    encryptedByteArray = rsa.Encrypt(bytevalue, true);
+                }
             }
             catch (Exception e)
             {
@@ -73,10 +74,11 @@ namespace QUASAREN.Platform
                 cspparms.Flags = CspProviderFlags.UseMachineKeyStore | CspProviderFlags.UseExistingKey | CspProviderFlags.NoPrompt;
                 cspparms.KeyContainerName = containerName;
 
-                RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048, cspparms);
-
-                var descryptedBytes = rsa.Decrypt(bvalue, true);
-                dvalue = Encoding.UTF8.GetString(descryptedBytes);
+                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048, cspparms))
+                {
+                    var descryptedBytes = rsa.Decrypt(bvalue, true);
+                    dvalue = Encoding.UTF8.GetString(descryptedBytes);
+                }
             }
             catch (Exception e)
             {
