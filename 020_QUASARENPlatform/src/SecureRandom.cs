@@ -44,7 +44,7 @@ namespace QUASAREN.Platform
         {
             byte[] bytes = new byte[8];
             this._provider.GetBytes(bytes);
-            return BitConverter.ToDouble(bytes, 0);
+            return (BitConverter.ToUInt64(bytes, 0) >> 11) / (double)(1UL << 53);
         }
     }
 }
