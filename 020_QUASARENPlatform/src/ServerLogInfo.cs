@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace QUASAREN.Platform
 {
     [DataContract(Name = "ServerLog")]
-    public class ServerLogInfo
+    public class ServerLogInfo : IExtensibleDataObject
     {
         #region PUBLIC PROPERTIES
         [DataMember]
