@@ -23,6 +23,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 
 		public  InternalRtfSelection(RtfDocument doc)
 		{
+			start = end = -1;
 			m_doc = doc;
 		}
 
