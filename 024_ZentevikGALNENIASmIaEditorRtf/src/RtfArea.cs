@@ -216,6 +216,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 			if (data!=null)
 			{
 				storedRtf = data.GetData(System.Windows.Forms.DataFormats.Rtf) as string;
+				if (storedRtf == null)
+					storedRtf = "";
 			}
 			else
 			{
