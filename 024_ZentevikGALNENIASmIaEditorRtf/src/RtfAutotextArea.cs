@@ -292,10 +292,11 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 			// it is attached to the autotext. It would be quite nasty to detect predecessing text blocks with the same font
 			// attributes. Only if the last character does not have the desired attributes, it is not attached to the autotext.
 			TomLib.ITextRange rangeAfter = rtfDocument.TomDocument.Range(this.textRange.End, this.textRange.End);
-			rangeAfter.MoveEnd(1, 0);
+			rangeAfter.MoveEnd(1, 1);
 			bool blankAdded = false;
-			if (!trailingBlankAdded && rangeAfter.Text == null)
+			if (!trailingBlankAdded && rangeAfter.Text != " ")
 			{
+				rangeAfter.End = rangeAfter.Start;
 				rangeAfter.Text = " ";
 				if (originalFont != null)
 				{
@@ -334,7 +335,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 		{
 			using (new RtfDocumentLog("RtfAutotextArea", "GetSnapShot"))
 			{
-				SnapShotRange snapshot = new SnapShotRange(-1, "");
+				SnapShotRange snapshot = new SnapShotRange(0, "");
 				if (rangesList.Count > 0)
 				{
 					foreach (TomLib.ITextRange range in this.rangesList)
