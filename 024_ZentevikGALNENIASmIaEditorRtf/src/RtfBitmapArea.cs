@@ -49,9 +49,23 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 			
 			rtfDocument.TomDocument.Selection.Start = textRange.Start + 1;
 			rtfDocument.TomDocument.Selection.End = textRange.Start + 2;
-			object bmp = new Bitmap(file);
+			Bitmap bitmap = new Bitmap(file);
+			object bmp = bitmap;
 			System.Windows.Forms.IDataObject holdData = System.Windows.Forms.Clipboard.GetDataObject();
-			object oldData = holdData.GetData(bmp.GetType());
+			DataObject oldData = new DataObject();
+			foreach (string format in holdData.GetFormats(false))
+			{
+				try
+				{
+					object formatData = holdData.GetData(format, false);
+					if (formatData != null)
+						oldData.SetData(format, false, formatData);
+				}
+				catch
+				{
+					// a format whose data cannot be read is not restored
+				}
+			}
 			Clipboard.SetDataObject(bmp, false);
 			bool pasteSuccess = false;
 			try
@@ -69,6 +83,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 
 			if (oldData!=null)
 				System.Windows.Forms.Clipboard.SetDataObject(oldData);
+			bitmap.Dispose();
 			if (setFree)
 				rtfDocument.FreeNestedArea(this);
 		}
