@@ -5,6 +5,7 @@
  * and ungrouped.
  */
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -18,6 +19,7 @@ namespace SpExec.Controls.Wpf.Toolbar.Controls
     /// </summary>
     public partial class ToolbarCustomizingControl : UserControl
     {
+        private readonly Dictionary<CollectionView, ToolbarCustomizingVM> _hookedViews = new Dictionary<CollectionView, ToolbarCustomizingVM>();
         public ToolbarCustomizingControl()
         {
             Trace.LogEnter(nameof(ToolbarCustomizingControl), nameof(ToolbarCustomizingControl));
@@ -39,18 +41,25 @@ namespace SpExec.Controls.Wpf.Toolbar.Controls
             if (DataContext is ToolbarCustomizingVM vm
                 && CollectionViewSource.GetDefaultView(items) is CollectionView collectionView)
             {
+                bool firstSetup = !_hookedViews.TryGetValue(collectionView, out var hookedVm);
+
                 // Toolbar viewmodel get invoked when a selection is made.
                 // We want to be update the 'items' here in that situation
-                vm.SettingChanged += (s, arg) =>
+                if (hookedVm != vm)
                 {
-                    collectionView.Filter = predicate;
-                    // Refresh reapplies the predicate to each tool's current IsVisible, so a tool
-                    // whose visibility changed moves to the other list.
-                    collectionView.Refresh();
-                };
+                    _hookedViews[collectionView] = vm;
+                    vm.SettingChanged += (s, arg) =>
+                    {
+                        collectionView.Filter = predicate;
+                        // Refresh reapplies the predicate to each tool's current IsVisible, so a tool
+                        // whose visibility changed moves to the other list.
+                        collectionView.Refresh();
+                    };
+                }
 
                 // Group by specified field
-                collectionView.GroupDescriptions.Add(new PropertyGroupDescription("Group.Text"));
+                if (firstSetup)
+                    collectionView.GroupDescriptions.Add(new PropertyGroupDescription("Group.Text"));
 
                 // Update 'items' now
                 collectionView.Filter = predicate;
