@@ -474,6 +474,12 @@ namespace SpExec.Enterprise.ADSync
                     IsADSynchronizationDisabled = !_repository.Settings.IsADSynchronizationEnabled;
                     if (IsADSynchronizationDisabled)
                     {
+                        if (_repositoryLock != null)
+                        {
+                            _repositoryLock.Dispose();
+                            _repositoryLock = null;
+                        }
+
                         GoToResultPage();
                         return;
                     }
@@ -517,6 +523,12 @@ namespace SpExec.Enterprise.ADSync
                     {
                         // Major validation error as lists of users can't be retrieved from AD
                         IsSEEADRootInvalid = true;
+                        if (_repositoryLock != null)
+                        {
+                            _repositoryLock.Dispose();
+                            _repositoryLock = null;
+                        }
+
                         GoToResultPage();
                         return;
                     }
@@ -641,6 +653,11 @@ namespace SpExec.Enterprise.ADSync
             }, (object sender, RunWorkerCompletedEventArgs e) =>
             {
                 IsSavingChanges = false;
+
+                if (e.Error != null && ExceptionDuringSynchronization == null)
+                {
+                    ExceptionDuringSynchronization = e.Error;
+                }
 
                 if (_repositoryLock != null)
                 {
