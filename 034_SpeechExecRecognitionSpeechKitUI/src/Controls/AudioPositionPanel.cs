@@ -110,10 +110,14 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             set
             {
                 lblAudioPositionEnd.Text = ConvertMsToMinutesAndSeconds(value);
-                // A length of zero or less disables the slider; the end label is still written.
+                // A length of zero or less disables the slider, a longer one enables it; the end label is always written.
                 if (value <= 0)
                 {
                     sliAudioPosition.Enabled = false;
+                }
+                else
+                {
+                    sliAudioPosition.Enabled = true;
                 }
                 try
                 {
