@@ -137,6 +137,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
         }
 
         private SpeechKitEditorVMBase _dataContext;
+        private bool _finishButtonsShifted;
         private AudioPositionPanel _audioPositionPanel;
         private DictationPropertiesPanelControl dictationPropertiesPanel;
 
@@ -435,6 +436,8 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             }
             rtf.DataBindings.Clear();
             statusBar.DataBindings.Clear();
+            lblSpeechKitConnectionError.DataBindings.Clear();
+            panAudioSliderHost.DataBindings.Clear();
             recognitionToolbar.UnbindToolbarItemStates();
             recognitionToolbar.DataBindings.Clear();
             DataBindings.Clear();
@@ -459,8 +462,12 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                 recognitionToolbar.BindOneWay(x => x.IsSyncAudioWithTextButtonDisabled, _dataContext, x => x.IsAudioSliderPanelVisible);
 
                 float scaleFactor = DpiHelper.GetScaleFactor(true);
-                btnFinishAndArchive.Top -= (int)(10 * scaleFactor);
-                btnSendForCorrection.Top -= (int)(10 * scaleFactor);
+                if (!_finishButtonsShifted)
+                {
+                    _finishButtonsShifted = true;
+                    btnFinishAndArchive.Top -= (int)(10 * scaleFactor);
+                    btnSendForCorrection.Top -= (int)(10 * scaleFactor);
+                }
                 btnSendForCorrection.Text = ToolbarStrings.TOOL_CAPTION_SUSPEND_SHORT;
             }
             else
@@ -1021,7 +1028,11 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
                         break;
                 }
             }
-            catch { }
+            catch (Exception exception)
+            {
+                Trace.LogErrorC(exception, nameof(recognitionToolbar_FontChanged));
+                UpdateRtfToolbar();
+            }
         }
 
         private void recognitionToolbar_FontColorChanged(Color color)
@@ -1300,7 +1311,7 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Controls
             }
             set
             {
-                if (_dataContext != null && value == null)
+                if (_dataContext != null)
                 {
                     Unbind(_dataContext);
                 }
