@@ -78,9 +78,9 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Forms
 
                 foreach (string templateFile in templateFilePaths)
                 {
-                    // The match is case-sensitive, so "Memo.RTF" is skipped. Only files ending in
-                    // lower-case ".rtf" are listed, and anything else in the array is ignored.
-                    if (templateFile.EndsWith(".rtf"))
+                    // The match ignores case, so "Memo.RTF" is listed too. Only files ending in
+                    // ".rtf" are listed, and anything else in the array is ignored.
+                    if (templateFile.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase))
                     {
                         // Example: "C:\Tpl\Letter.rtf" gives FilePath "C:\Tpl", FileName "Letter",
                         // and keeps the whole string as FullFileSpec, which is what the dialog
