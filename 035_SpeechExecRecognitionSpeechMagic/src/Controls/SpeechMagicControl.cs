@@ -355,6 +355,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
                 try
                 {
                     autotextEditorVM.BeforeJumppointAdded -= BeforeJumpPointAdded;
+                    autotextEditorVM.AutotextProperties.PropertyChanged -= AutotextPropertyChanged;
                 }
                 catch
                 {
@@ -1029,7 +1030,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
                 if (item == RtfCommand.FontName)
                 {
                     FontFamily newFontFamily = new FontFamily(value);
-                    FontStyle style = rtf.SelectionFont.Style;
+                    FontStyle style = (rtf.SelectionFont ?? rtf.Font).Style;
                     bool styleAvailable = newFontFamily.IsStyleAvailable(style);
 
                     if (!styleAvailable)
@@ -1048,7 +1049,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
 
                     if (styleAvailable)
                     {
-                        rtf.SelectionFont = new Font(newFontFamily, rtf.SelectionFont.Size, style);
+                        rtf.SelectionFont = new Font(newFontFamily, (rtf.SelectionFont ?? rtf.Font).Size, style);
                     }
                     else
                     {
@@ -1057,10 +1058,13 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
                 }
                 else if (item == RtfCommand.FontSize && float.TryParse(value, out var sizeInPoints))
                 {
-                    rtf.SelectionFont = new Font(rtf.SelectionFont.Name, sizeInPoints, rtf.SelectionFont.Style);
+                    rtf.SelectionFont = new Font((rtf.SelectionFont ?? rtf.Font).Name, sizeInPoints, (rtf.SelectionFont ?? rtf.Font).Style);
                 }
             }
-            catch { }
+            catch
+            {
+                UpdateRtfToolbar();
+            }
         }
 
         private void recognitionToolbar_FontColorChanged(Color color)
@@ -1354,7 +1358,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
 
             set
             {
-                if (_dataContext != null && value == null)
+                if (_dataContext != null)
                 {
                     Unbind(_dataContext);
                 }
