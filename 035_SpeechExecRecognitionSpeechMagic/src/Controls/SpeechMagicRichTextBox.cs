@@ -71,7 +71,7 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Controls
         {
             if (!IsDocumentProtected)
             {
-                return false;
+                return base.PreProcessMessage(ref m);
             }
 
             return IsUserInputMessage(m.Msg);
