@@ -31,7 +31,27 @@ namespace SpeechExec.Recognition.SpeechMagic.UI.Helpers
                 }
                 else
                 {
-                    _preservedDataObject = System.Windows.Forms.Clipboard.GetDataObject();
+                    IDataObject source = System.Windows.Forms.Clipboard.GetDataObject();
+                    if (source != null)
+                    {
+                        DataObject copy = new DataObject();
+                        foreach (string format in source.GetFormats(false))
+                        {
+                            try
+                            {
+                                object data = source.GetData(format, false);
+                                if (data != null)
+                                {
+                                    copy.SetData(format, false, data);
+                                }
+                            }
+                            catch
+                            {
+                                // skip formats whose data cannot be read
+                            }
+                        }
+                        _preservedDataObject = copy;
+                    }
                 }
             }
             catch
