@@ -91,6 +91,18 @@ namespace SpeechExec.Recognition.UI.Common.Controls
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _sliderControl != null)
+            {
+                _sliderControl.SliderValueChanged -= SliderValueChanged;
+                _sliderControl.Dispose();
+                _sliderControl = null;
+            }
+
+            base.Dispose(disposing);
+        }
+
         protected void ShowSliderCtrl(enAudioType enType)
         {
             Trace.LogEnter("RecognitionControlBase", "ShowSliderCtrl", "{0}", enType);
