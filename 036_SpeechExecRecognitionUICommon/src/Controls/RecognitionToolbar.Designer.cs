@@ -1027,7 +1027,7 @@ namespace SpeechExec.Recognition.UI.Common.Controls
 			Trace.LogEnter(nameof(RecognitionToolbar), nameof(UpdateFontColorToolbarIcon));
 			Image image = ToolbarImages.FontColor;
 
-			Pen pen = new Pen(_pcpFontColor.SelectedColor, 4);
+			using (Pen pen = new Pen(_pcpFontColor.SelectedColor, 4))
 			using (Graphics fontColorGraph = Graphics.FromImage(image))
 			{
 				int yPosition = 14;
