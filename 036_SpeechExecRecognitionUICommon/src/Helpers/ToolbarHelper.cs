@@ -771,7 +771,7 @@ namespace SpeechExec.Recognition.UI.Common.Helpers
 
             ButtonTool buttonTool =
                 new ButtonTool(toolIdentifier.ToString());
-            ApplyCommonToolSettingsForInfraToolbar(buttonTool, buttonTool.Key, captionResourceID);
+            ApplyCommonToolSettingsForInfraToolbar(buttonTool, specialImageIdentifier.ToString(), captionResourceID);
 
             return buttonTool;
         }
