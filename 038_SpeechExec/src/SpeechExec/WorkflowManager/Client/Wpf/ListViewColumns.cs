@@ -1,6 +1,6 @@
 /*
  * Lets a ListView in GridView mode share its spare width among columns that have no fixed width.
- * Setting the attached Stretch value runs the coerce callback, which hooks Loaded and SizeChanged.
+ * Setting the attached Stretch value runs the coerce callback, which hooks Loaded and SizeChanged when true.
  * Both handlers call SetColumnWidths, which takes the width left after the fixed columns and any
  * visible vertical scroll bar and splits it evenly among the stretching columns. The set of
  * stretching columns is worked out once and kept in the ListView's Tag, so later resizes reuse it.
@@ -49,8 +49,13 @@ namespace SpeechExec.WorkflowManager.Client.Wpf
             if (source is ListView == false)
                 throw new ArgumentException("This property may only be used on ListViews");
 
-            ListView.Loaded += new RoutedEventHandler(lv_Loaded);
-            ListView.SizeChanged += new SizeChangedEventHandler(lv_SizeChanged);
+            ListView.Loaded -= new RoutedEventHandler(lv_Loaded);
+            ListView.SizeChanged -= new SizeChangedEventHandler(lv_SizeChanged);
+            if ((Boolean)value)
+            {
+                ListView.Loaded += new RoutedEventHandler(lv_Loaded);
+                ListView.SizeChanged += new SizeChangedEventHandler(lv_SizeChanged);
+            }
 
             return value;
         }
