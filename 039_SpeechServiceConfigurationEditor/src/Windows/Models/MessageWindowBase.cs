@@ -3,6 +3,7 @@
  * from System.Drawing and converts it through GDI interop into an ImageSource.
  */
 using System;
+using System.Runtime.InteropServices;
 using System.Windows;
 
 namespace SpeechServiceConfigurationEditor.Impl.Windows.Models
@@ -45,12 +46,27 @@ namespace SpeechServiceConfigurationEditor.Impl.Windows.Models
             // The icon is drawn into a System.Drawing bitmap, exported as a GDI bitmap handle and
             // copied into a WPF BitmapSource. IntPtr.Zero means no palette, Int32Rect.Empty takes
             // the whole bitmap, and empty size options keep the bitmap's own size.
-            return System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
-                            icon.ToBitmap().GetHbitmap(),
-                            IntPtr.Zero,
-                            System.Windows.Int32Rect.Empty,
-                            System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+            using (var bitmap = icon.ToBitmap())
+            {
+                IntPtr hBitmap = bitmap.GetHbitmap();
+                try
+                {
+                    return System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
+                                    hBitmap,
+                                    IntPtr.Zero,
+                                    System.Windows.Int32Rect.Empty,
+                                    System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+                }
+                finally
+                {
+                    DeleteObject(hBitmap);
+                }
+            }
         }
+
+        [DllImport("gdi32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         #endregion private methods
     }
