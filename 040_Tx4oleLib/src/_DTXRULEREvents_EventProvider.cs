@@ -230,10 +230,24 @@ namespace Tx4oleLib {
         }
         
         /// <summary>
-        /// Only suppresses finalization: it neither unadvises sinks nor releases the connection
-        /// point, which happens only through the remove accessors.
+        /// Unadvises every remaining sink, releases the connection point and clears both fields,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    for (int index = 0; (index < this.m_aEventSinkHelpers.Count); index = (index + 1)) {
+                        this.m_ConnectionPoint.Unadvise(((_DTXRULEREvents_SinkHelper)(this.m_aEventSinkHelpers[index])).m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
