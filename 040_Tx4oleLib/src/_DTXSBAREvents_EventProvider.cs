@@ -213,10 +213,26 @@ namespace Tx4oleLib {
         }
         
         /// <summary>
-        /// Unsubscribing is left to the remove accessors; this method does nothing beyond
-        /// SuppressFinalize.
+        /// Unadvises every remaining helper and releases the connection point, returning the
+        /// object to its initial state.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int helperCount = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < helperCount; index++) {
+                        _DTXSBAREvents_SinkHelper sinkHelper = ((_DTXSBAREvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
