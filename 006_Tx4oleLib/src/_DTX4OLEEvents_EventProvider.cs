@@ -45,15 +45,24 @@ namespace Tx4oleLib
         }
 
         /// <summary>
-        /// Runs the finalize step at once and then takes the instance off the finalization queue,
-        /// so the cleanup happens here rather than when the object is collected.
+        /// Unadvises every remaining helper and releases the connection point, then takes the
+        /// instance off the finalization queue.
         /// </summary>
         public void Dispose()
         {
-            // MethodInfo.Invoke on the Finalize slot of Object dispatches virtually, so it runs
-            // the finalizer this instance's type overrides, or Object's empty one if the type has
-            // none.
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DTX4OLEEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Without this call the collector would run the same finalize step a second time after
             // Dispose had already run it.
             GC.SuppressFinalize(this);
@@ -108,7 +117,7 @@ namespace Tx4oleLib
                 // The count is read once before the loop; that holds up because the loop leaves
                 // with break right after its only RemoveAt, so the shortened list is never indexed
                 // again.
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 // With an empty list the loop body never runs and the call does nothing.
                 if (0 < num)
@@ -194,7 +203,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -264,7 +273,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -332,7 +341,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -397,7 +406,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -463,7 +472,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -530,7 +539,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -596,7 +605,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -662,7 +671,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -729,7 +738,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -793,7 +802,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -858,7 +867,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -925,7 +934,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -991,7 +1000,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1054,7 +1063,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1119,7 +1128,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1184,7 +1193,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1248,7 +1257,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1313,7 +1322,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1378,7 +1387,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1443,7 +1452,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1509,7 +1518,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1573,7 +1582,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1639,7 +1648,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1703,7 +1712,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1768,7 +1777,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1832,7 +1841,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1896,7 +1905,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -1961,7 +1970,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2026,7 +2035,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2089,7 +2098,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2153,7 +2162,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2218,7 +2227,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2282,7 +2291,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2346,7 +2355,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2411,7 +2420,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2475,7 +2484,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2538,7 +2547,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2602,7 +2611,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2665,7 +2674,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2729,7 +2738,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2793,7 +2802,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2857,7 +2866,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2921,7 +2930,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -2984,7 +2993,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3048,7 +3057,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3110,7 +3119,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3174,7 +3183,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3236,7 +3245,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3299,7 +3308,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3360,7 +3369,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3422,7 +3431,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3484,7 +3493,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3546,7 +3555,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3608,7 +3617,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3670,7 +3679,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3733,7 +3742,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3797,7 +3806,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3859,7 +3868,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3921,7 +3930,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -3982,7 +3991,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -4044,7 +4053,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -4105,7 +4114,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -4167,7 +4176,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -4228,7 +4237,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -4290,7 +4299,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
@@ -4351,7 +4360,7 @@ namespace Tx4oleLib
         {
             lock (this)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int num = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < num)
                 {
