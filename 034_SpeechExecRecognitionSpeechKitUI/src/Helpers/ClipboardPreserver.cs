@@ -36,7 +36,27 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Helpers
                 }
                 else
                 {
-                    _preservedDataObject = Clipboard.GetDataObject();
+                    IDataObject source = Clipboard.GetDataObject();
+                    if (source != null)
+                    {
+                        DataObject copy = new DataObject();
+                        foreach (string format in source.GetFormats(false))
+                        {
+                            try
+                            {
+                                object data = source.GetData(format, false);
+                                if (data != null)
+                                {
+                                    copy.SetData(format, false, data);
+                                }
+                            }
+                            catch
+                            {
+                                // skip formats whose data cannot be read
+                            }
+                        }
+                        _preservedDataObject = copy;
+                    }
                 }
             }
             catch
