@@ -179,6 +179,8 @@ namespace ClientApps.Tests
             await WaitForPage(wizard, ADSynchronizationWizardPages.Result);
             Assert.True(wizard.IsADSynchronizationDisabled);
             Assert.Equal(new[] { "Cardiology" }, InitializedRepository().GetAllGroupNames());
+            // the result page holds no lock
+            new Repository(_root).AccessProvider.LockRepository(LockingType.EnterpriseManager).Dispose();
         }
 
         [Fact]

@@ -59,6 +59,17 @@ namespace ClientApps.Tests
             }
         }
 
+        [Fact]
+        public void SecureRandom_NextDoubleIsAFractionOfTheUnitInterval()
+        {
+            var random = new SecureRandom();
+            for (int i = 0; i < 1000; i++)
+            {
+                double value = random.NextDouble();
+                Assert.True(value >= 0 && value < 1, value.ToString());
+            }
+        }
+
         [Theory]
         [InlineData("jsmith", true)]
         [InlineData(" jsmith", false)]

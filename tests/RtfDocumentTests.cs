@@ -93,6 +93,18 @@ namespace ClientApps.Tests
 		}
 
 		[Fact]
+		public void SelectionIsComparedOnlyAfterItWasStored()
+		{
+			RtfDocument doc = Attach("hello", 0);
+			Assert.Throws<IaException>(() => doc.GetTextSelection(false).HasSelectionChanged());
+
+			TextSelection selection = doc.GetTextSelection(true);
+			Assert.False(selection.HasSelectionChanged());
+			tom.Selection.Start = tom.Selection.End = 3;
+			Assert.True(selection.HasSelectionChanged());
+		}
+
+		[Fact]
 		public void DictationIsSplitAtATabWhenItsTextIsRead()
 		{
 			RtfDocument doc = Attach("", 0);
@@ -159,6 +171,11 @@ namespace ClientApps.Tests
 			int id = ((IInternalTI)doc).InsertMacroFromMemory(out c, data, meta, 0, 0, 1, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
 
 			AssertAutotextWithJumpPoint(doc, id, "Dear [Name]");
+			Assert.Equal("To: Dear [Name] ", box.Text);
+
+			// a blank that already follows is not added again
+			doc = Attach("To:  ", 4);
+			((IInternalTI)doc).InsertMacroFromMemory(out c, data, meta, 0, 0, 1, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
 			Assert.Equal("To: Dear [Name] ", box.Text);
 		}
 

@@ -210,12 +210,27 @@ namespace ClientApps.Tests
         }
 
         [Fact]
+        public void AudioPositionPanelTakesTheSliderBackForTheNextRecording()
+        {
+            using (var panel = new AudioPositionPanel())
+            {
+                Control slider = panel.Controls.Find("sliAudioPosition", true)[0];
+                panel.AudioLength = 0;
+                Assert.False(slider.Enabled);
+                panel.AudioLength = 65000;
+                Assert.True(slider.Enabled);
+                Assert.Equal("01:05", LabelText(panel, "lblAudioPositionEnd"));
+            }
+        }
+
+        [Fact]
         public void ApplyTemplateDialogListsTheRtfFilesOfAFolderAndReturnsTheOneChosen()
         {
             string templates = Directory.CreateDirectory(Path.Combine(_folder, "Templates")).FullName;
             File.WriteAllText(Path.Combine(templates, "Letter.rtf"), @"{\rtf1 Letter}");
             File.WriteAllText(Path.Combine(templates, "Report.rtf"), @"{\rtf1 Report}");
             File.WriteAllText(Path.Combine(templates, "Notes.txt"), "not a template");
+            File.WriteAllText(Path.Combine(templates, "Memo.RTF"), @"{\rtf1 Memo}");
             string[] listed = null, headers = null;
             using (var dialog = new FrmApplyTemplate())
             {
@@ -228,7 +243,7 @@ namespace ClientApps.Tests
                 });
 
                 Assert.Equal(DialogResult.OK, result);
-                Assert.Equal(new[] { "Letter", "Report" }, listed);
+                Assert.Equal(new[] { "Letter", "Memo", "Report" }, listed);
                 Assert.Equal(new[] { "Name", "Folder" }, headers);
                 Assert.Equal(Path.Combine(templates, "Report.rtf"), dialog.SelectedTemplateFilePath);
             }

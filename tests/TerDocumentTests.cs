@@ -2,6 +2,7 @@ using System.IO;
 using System.Text;
 using Interop.TOC;
 using Xunit;
+using Zentevik.GALNENIA.SmIa.Common;
 using Zentevik.GALNENIA.SmIa.Editor.Base;
 using Zentevik.GALNENIA.SmIa.Editor.Ter;
 using Zentevik.GALNENIA.SmIa.Editor.TextInterface;
@@ -102,6 +103,31 @@ namespace ClientApps.Tests
 			doc.CleanUp(AreaType.All);
 			Assert.Null(doc.GetArea(ids[1]));
 			Assert.Equal("a there b", TextOf(doc));
+		}
+
+		[Fact]
+		public void SplitAtABorderEnumerationLeftwardsAndAnUnknownAreaKeepTheirRules()
+		{
+			TerDocument doc = Attach("", 0);
+			IInternalTI ti = doc;
+			int id = Dictate(ti, "hello");
+			int[] markers, ids;
+			Assert.True(ti.SplitSpeechArea(id, 2, out markers, out ids));
+
+			// without the split position a split at the start only moves the border
+			Assert.Null(doc.SplitArea(ids[0], 0, false));
+			Assert.Equal("e", TextOf(doc, ids[0]));
+
+			// leftwards and not restricted to the selection, every area is enumerated
+			int count = 0;
+			foreach (Area area in doc.GetAreas(new AreaCollection.AreaFilterOptions(AreaType.All, false, true, Direction.left, false, null)))
+				count++;
+			Assert.Equal(2, count);
+
+			// hiding an area that is gone throws and lets the guard run again
+			doc.VisualisationGuard.Enabled = true;
+			Assert.Throws<IaException>(() => ti.HideArea(999));
+			Assert.True(doc.VisualisationGuard.Enabled);
 		}
 
 		[Fact]
