@@ -316,7 +316,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                         //check all controlled ranges
                         foreach (ControlledRange tempLoopVar_oCR in m_oColControlledRanges)
                         {
-                            oCR = (ControlledRange)tempLoopVar_oCR;
+                            oCR = tempLoopVar_oCR;
                             if (oCR.Range.HighlightColorIndex != enHighlightColor)
                             {
                                 oCR.Range.HighlightColorIndex = enHighlightColor;
@@ -372,8 +372,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                 {
                     try
                     {
-                        var _with1 = this.IaDoc.GetRange(this.Range.StoryType, iPrevPos, oExcludedRange.Start);
-                        m_oColControlledRanges.Add(new ControlledRange(_with1.Duplicate), null, null, null);
+                        m_oColControlledRanges.Add(new ControlledRange(this.IaDoc.GetRange(this.Range.StoryType, iPrevPos, oExcludedRange.Start).Duplicate), null, null, null);
                     }
                     catch (Exception ex)
                     {
@@ -386,8 +385,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                 //remove highlighting from all found places at position
                 try
                 {
-                    var _with2 = this.IaDoc.GetRange(this.Range.StoryType, oExcludedRange.Start, oExcludedRange.End);
-                    _with2.HighlightColorIndex = MsWord9.WdColorIndex.wdAuto;
+                    this.IaDoc.GetRange(this.Range.StoryType, oExcludedRange.Start, oExcludedRange.End).HighlightColorIndex = MsWord9.WdColorIndex.wdAuto;
 
                 }
                 catch (Exception ex)
@@ -399,8 +397,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
             //add last existing content
             if (iPrevPos < oRng.End)
             {
-                var _with3 = this.IaDoc.GetRange(this.Range.StoryType, iPrevPos, oRng.End);
-                m_oColControlledRanges.Add(new ControlledRange(_with3.Duplicate), null, null, null);
+                m_oColControlledRanges.Add(new ControlledRange(this.IaDoc.GetRange(this.Range.StoryType, iPrevPos, oRng.End).Duplicate), null, null, null);
             }
         }
 
@@ -420,8 +417,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                 return null;
 
             //Skip over jump points
-            var _with4 = this.IaDoc.GetAreas(Range, AreaType.smAreaJumpPoint, true);
-            foreach (WordJumpPoint oJp in _with4)
+            foreach (WordJumpPoint oJp in this.IaDoc.GetAreas(Range, AreaType.smAreaJumpPoint, true))
             {
                 if (oJp.Range.InRange(Range))
                 {
@@ -459,9 +455,8 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                     return false;
                 }
 
-                foreach (ControlledRange tempLoopVar_oCR in m_oColControlledRanges)
+                foreach (ControlledRange oCR in m_oColControlledRanges)
                 {
-                    ControlledRange oCR = (ControlledRange)tempLoopVar_oCR;
                     if (oCR.HasChanged)
                     {
                         return true;
