@@ -48,7 +48,7 @@ namespace FileTransferCtl
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnTimeout(_IFileTransferEvents_OnTimeoutEventHandler A_1)
+		public void add_OnTimeout(_IFileTransferEvents_OnTimeoutEventHandler handler)
 		{
 			lock(this)
 			{
@@ -62,12 +62,12 @@ namespace FileTransferCtl
 				// The cookie is kept so that the matching remove can unadvise exactly this
 				// connection.
 				EvSink.m_dwCookie = dwCookie;
-				EvSink.m_OnTimeoutDelegate = A_1;
+				EvSink.m_OnTimeoutDelegate = handler;
 				m_aEventSinkHelpers.Add(EvSink);
 			}
 		}
 
-		public void remove_OnTimeout(_IFileTransferEvents_OnTimeoutEventHandler A_1)
+		public void remove_OnTimeout(_IFileTransferEvents_OnTimeoutEventHandler handler)
 		{
 			lock( this )
 			{
@@ -79,7 +79,7 @@ namespace FileTransferCtl
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
 					// Helpers added for other notification kinds have a null delegate in this slot
 					// and are skipped; if no helper matches, nothing changes.
-					if( null != EvSink.m_OnTimeoutDelegate && EvSink.m_OnTimeoutDelegate.Equals( A_1 ) )
+					if( null != EvSink.m_OnTimeoutDelegate && EvSink.m_OnTimeoutDelegate.Equals( handler ) )
 					{
 						m_aEventSinkHelpers.RemoveAt( index );
 						m_ConnectionPoint.Unadvise( EvSink.m_dwCookie );
@@ -103,7 +103,7 @@ namespace FileTransferCtl
 		/// Follows the same steps as the timeout pair, but stores the handler in the helper's
 		/// progress slot.
 		/// </summary>
-		public void add_OnProgress(_IFileTransferEvents_OnProgressEventHandler A_1)
+		public void add_OnProgress(_IFileTransferEvents_OnProgressEventHandler handler)
 		{
 			lock(this)
 			{
@@ -113,12 +113,12 @@ namespace FileTransferCtl
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(EvSink, out dwCookie);
 				EvSink.m_dwCookie = dwCookie;
-				EvSink.m_OnProgressDelegate = A_1;
+				EvSink.m_OnProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(EvSink);
 			}
 		}
 
-		public void remove_OnProgress(_IFileTransferEvents_OnProgressEventHandler A_1)
+		public void remove_OnProgress(_IFileTransferEvents_OnProgressEventHandler handler)
 		{
 			lock( this )
 			{
@@ -126,7 +126,7 @@ namespace FileTransferCtl
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if( null != EvSink.m_OnProgressDelegate && EvSink.m_OnProgressDelegate.Equals( A_1 ) )
+					if( null != EvSink.m_OnProgressDelegate && EvSink.m_OnProgressDelegate.Equals( handler ) )
 					{
 						m_aEventSinkHelpers.RemoveAt( index );
 						m_ConnectionPoint.Unadvise( EvSink.m_dwCookie );
@@ -142,7 +142,7 @@ namespace FileTransferCtl
 			}
 		}
 
-		public void add_OnError(_IFileTransferEvents_OnErrorEventHandler A_1)
+		public void add_OnError(_IFileTransferEvents_OnErrorEventHandler handler)
 		{
 			lock(this)
 			{
@@ -152,12 +152,12 @@ namespace FileTransferCtl
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(EvSink, out dwCookie);
 				EvSink.m_dwCookie = dwCookie;
-				EvSink.m_OnErrorDelegate = A_1;
+				EvSink.m_OnErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(EvSink);
 			}
 		}
 
-		public void remove_OnError(_IFileTransferEvents_OnErrorEventHandler A_1)
+		public void remove_OnError(_IFileTransferEvents_OnErrorEventHandler handler)
 		{
 			lock( this )
 			{
@@ -165,7 +165,7 @@ namespace FileTransferCtl
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if( null != EvSink.m_OnErrorDelegate && EvSink.m_OnErrorDelegate.Equals( A_1 ) )
+					if( null != EvSink.m_OnErrorDelegate && EvSink.m_OnErrorDelegate.Equals( handler ) )
 					{
 						m_aEventSinkHelpers.RemoveAt( index );
 						m_ConnectionPoint.Unadvise( EvSink.m_dwCookie );
@@ -181,7 +181,7 @@ namespace FileTransferCtl
 			}
 		}
 
-		public void add_OnCommand(_IFileTransferEvents_OnCommandEventHandler A_1)
+		public void add_OnCommand(_IFileTransferEvents_OnCommandEventHandler handler)
 		{
 			lock(this)
 			{
@@ -191,12 +191,12 @@ namespace FileTransferCtl
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(EvSink, out dwCookie);
 				EvSink.m_dwCookie = dwCookie;
-				EvSink.m_OnCommandDelegate = A_1;
+				EvSink.m_OnCommandDelegate = handler;
 				m_aEventSinkHelpers.Add(EvSink);
 			}
 		}
 
-		public void remove_OnCommand(_IFileTransferEvents_OnCommandEventHandler A_1)
+		public void remove_OnCommand(_IFileTransferEvents_OnCommandEventHandler handler)
 		{
 			lock( this )
 			{
@@ -204,7 +204,7 @@ namespace FileTransferCtl
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if( null != EvSink.m_OnCommandDelegate && EvSink.m_OnCommandDelegate.Equals( A_1 ) )
+					if( null != EvSink.m_OnCommandDelegate && EvSink.m_OnCommandDelegate.Equals( handler ) )
 					{
 						m_aEventSinkHelpers.RemoveAt( index );
 						m_ConnectionPoint.Unadvise( EvSink.m_dwCookie );
@@ -220,7 +220,7 @@ namespace FileTransferCtl
 			}
 		}
 
-		public void add_OnCancel(_IFileTransferEvents_OnCancelEventHandler A_1)
+		public void add_OnCancel(_IFileTransferEvents_OnCancelEventHandler handler)
 		{
 			lock(this)
 			{
@@ -230,12 +230,12 @@ namespace FileTransferCtl
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(EvSink, out dwCookie);
 				EvSink.m_dwCookie = dwCookie;
-				EvSink.m_OnCancelDelegate = A_1;
+				EvSink.m_OnCancelDelegate = handler;
 				m_aEventSinkHelpers.Add(EvSink);
 			}
 		}
 
-		public void remove_OnCancel(_IFileTransferEvents_OnCancelEventHandler A_1)
+		public void remove_OnCancel(_IFileTransferEvents_OnCancelEventHandler handler)
 		{
 			lock( this )
 			{
@@ -243,7 +243,7 @@ namespace FileTransferCtl
 				for( int index = 0 ; index < size ; index ++ )
 				{
 					_IFileTransferEvents_SinkHelper EvSink = (_IFileTransferEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if( null != EvSink.m_OnCancelDelegate && EvSink.m_OnCancelDelegate.Equals( A_1 ) )
+					if( null != EvSink.m_OnCancelDelegate && EvSink.m_OnCancelDelegate.Equals( handler ) )
 					{
 						m_aEventSinkHelpers.RemoveAt( index );
 						m_ConnectionPoint.Unadvise( EvSink.m_dwCookie );
@@ -263,9 +263,9 @@ namespace FileTransferCtl
 		/// The argument is cast to a connection-point container here, so an object of any other
 		/// type fails with an invalid cast before any handler can be added.
 		/// </summary>
-		public _IFileTransferEvents_EventProvider( object A_1 )
+		public _IFileTransferEvents_EventProvider( object container )
 		{
-			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_1;
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
 		}
 
 		public void Dispose()
