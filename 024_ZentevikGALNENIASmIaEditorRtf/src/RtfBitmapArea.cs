@@ -81,8 +81,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Rtf
 				SendMessage(rtfDocument.rtfHWND, RtfArea.WM_PASTE, 0, 0);
 			}
 
-			if (oldData!=null)
-				System.Windows.Forms.Clipboard.SetDataObject(oldData);
+			System.Windows.Forms.Clipboard.SetDataObject(oldData);
 			bitmap.Dispose();
 			if (setFree)
 				rtfDocument.FreeNestedArea(this);
