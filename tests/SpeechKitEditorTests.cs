@@ -204,6 +204,22 @@ namespace ClientApps.Tests
             return result;
         }
 
+        /// <summary>Answers the message box that the next step shows, once it is open.</summary>
+        private static void AnswerTheNextMessageBox(DialogResult answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && !(form is FrmApplyTemplate));
+                if (box != null)
+                {
+                    timer.Dispose();
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+        }
+
         private static string FileName(UltraGridRow row)
         {
             return (string)((DataRowView)row.ListObject)["FileName"];
@@ -239,6 +255,12 @@ namespace ClientApps.Tests
                     listed = grid.Rows.Select(FileName).OrderBy(name => name).ToArray();
                     headers = grid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Select(column => column.HeaderText).ToArray();
                     grid.Selected.Rows.All = grid.Rows.Where(row => FileName(row) == "Report").ToArray();
+                    // the warning that the template overwrites the content: cancelled, the dialog stays
+                    AnswerTheNextMessageBox(DialogResult.Cancel);
+                    ((Button)dialog.AcceptButton).PerformClick();
+                    Assert.True(dialog.Visible);
+                    Assert.Null(dialog.SelectedTemplateFilePath);
+                    AnswerTheNextMessageBox(DialogResult.OK);
                     ((Button)dialog.AcceptButton).PerformClick();
                 });
 

@@ -2,8 +2,9 @@
  * Shows a modal picker over a list of template files and reports back the one the user chooses.
  * Initialize must be called after construction and before the form is shown. It fills the
  * Templates table of the typed dataset, which the grid is bound to, and then restyles the grid. A
- * double-click on a row, the apply button, or Enter (the accept button) copies that row's full
- * path into SelectedTemplateFilePath and sets DialogResult to OK. The caller should read the path
+ * double-click on a row, the apply button, or Enter (the accept button) asks the user to confirm
+ * that the template overwrites the content, then copies that row's full path into
+ * SelectedTemplateFilePath and sets DialogResult to OK. The caller should read the path
  * only when ShowDialog returns OK, because Cancel leaves it untouched.
  */
 using System;
@@ -222,16 +223,16 @@ namespace SpeechExec.Recognition.SpeechKit.UI.Forms
         }
 		
         /// <summary>
-        /// Shared by both ways of choosing a row. It returns the row's FullFileSpec and ends the
-        /// dialog with OK.
+        /// Shared by both ways of choosing a row. Once the user confirms that the template
+        /// overwrites the content, it returns the row's FullFileSpec and ends the dialog with OK.
         /// </summary>
         private void SaveSelectedTemplateAndClose(UltraGridRow row)
         {
-            // If the grid row is not backed by a DataRowView of the Templates table, nothing is
-            // set and the dialog stays open.
+            // If the grid row is not backed by a DataRowView of the Templates table, or the user
+            // cancels the warning, nothing is set and the dialog stays open.
             if (row.ListObject is DataRowView dataRowView)
             {
-                if (dataRowView.Row is Data.DSTemplate.TemplatesRow selectedRow)
+                if (dataRowView.Row is Data.DSTemplate.TemplatesRow selectedRow && ShowConfirmationWarning())
                 {
                     // Set before DialogResult, so the path is already in place when the modal loop
                     // ends and the caller reads it.
