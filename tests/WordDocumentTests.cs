@@ -141,11 +141,14 @@ namespace ClientApps.Tests
 
 			string file = System.IO.Path.GetTempFileName();
 			source.Bookmarks.Add("letter", source.Range(0, source.Range().End - 1));
+			macro.FindAreaByAttribute(AttributeKeyNames.DisplayName, "Name")["Hint"] = "title=Dr.";
 			macro.Save(file, null);
 			Document other = new Document();
 			doc = AttachTo(other);
 			id = ((IInternalTI)doc).InsertMacro(out c, file, null, "letter", 0, 0, 1, out s1, out s2, out s3, out s4, out hybrid, out children, out next);
 			AssertAutotextWithJumpPoint(other, doc, id);
+			// the attributes travel in a field of the file, as key=value; a value may hold a '=' too
+			Assert.Equal("title=Dr.", doc.FindAreaByAttribute(AttributeKeyNames.DisplayName, "Name")["Hint"]);
 			System.IO.File.Delete(file);
 		}
 

@@ -425,7 +425,7 @@ namespace Zentevik.GALNENIA.SmIa.Editor.Word
                     }
                     else
                     {
-                        string[] attributeParts = attributeSet.Split("=".ToCharArray());
+                        string[] attributeParts = attributeSet.Split("=".ToCharArray(), 2);
                         if (attributeParts.Length == 2)
                         {
                             Log(SmIaErrorLevel.Info, "AreaAttributes: attribute added: key: " + attributeParts[0] + " value: " + attributeParts[1]);
