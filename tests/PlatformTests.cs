@@ -125,6 +125,20 @@ namespace ClientApps.Tests
         }
 
         [Fact]
+        public void PlatformSettings_TravelAsADataContract()
+        {
+            var serializer = new DataContractSerializer(typeof(PlatformSettings));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, new PlatformSettings { SMTPHost = "mail.example.org", SMTPPassword = "pw", LogFilePurgerThreshold = 30 });
+            stream.Position = 0;
+            var back = (PlatformSettings)serializer.ReadObject(stream);
+
+            Assert.Equal("mail.example.org", back.SMTPHost);
+            Assert.Equal("pw", back.SMTPPassword);
+            Assert.Equal(30, back.LogFilePurgerThreshold);
+        }
+
+        [Fact]
         public void ServiceContracts_LoadAsWcfContractDescriptions()
         {
             Type[] contracts =
