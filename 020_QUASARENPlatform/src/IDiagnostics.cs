@@ -275,12 +275,13 @@ namespace QUASAREN.Platform
 		void SetVerboseLogging( string enableVerbose );
 
 		/// <summary>
-		/// All nine SMTP values bind from the GET query string as text. port and the two flags are
-		/// not converted to numbers or booleans at this layer.
+		/// All nine SMTP values travel as text in the POST body, wrapped by name, so the password
+		/// stays out of the URL. port and the two flags are not converted to numbers or booleans at
+		/// this layer.
 		/// </summary>
 		[OperationContract]
 		[Description("Creates and sends a test SMTP mail message using the specified settings.")]
-		[WebGet(UriTemplate = "TestSMTPSettings?host={host}&port={port}&enableSSL={enableSSL}&useDefaultCreds={useDefaultCreds}&credUsername={credUsername}&credPassword={credPassword}&defaultFromAccount={defaultFromAccount}&to={to}&from={from}")]
+		[WebInvoke(Method = "POST", UriTemplate = "TestSMTPSettings", BodyStyle = WebMessageBodyStyle.WrappedRequest)]
 		void TestSMTPSettings(string host, string port, string enableSSL, string useDefaultCreds, string credUsername, string credPassword, string defaultFromAccount, string to, string from);
 
         /// <summary>
