@@ -163,7 +163,19 @@ internal sealed partial class _DTXBBAREvents_EventProvider : IDisposable
 }
  public void Dispose()
 {
-	this.Finalize();
+	lock (this)
+{
+		if (m_ConnectionPoint != null)
+{
+			foreach (_DTXBBAREvents_SinkHelper helper in m_aEventSinkHelpers)
+{
+				m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+}
+			System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+			m_aEventSinkHelpers = null;
+}
+}
 	System.GC.SuppressFinalize(this);
 }
 } }
