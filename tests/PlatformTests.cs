@@ -125,17 +125,23 @@ namespace ClientApps.Tests
         }
 
         [Fact]
-        public void PlatformSettings_TravelAsADataContract()
+        public void Settings_TravelAsDataContracts()
         {
-            var serializer = new DataContractSerializer(typeof(PlatformSettings));
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, new PlatformSettings { SMTPHost = "mail.example.org", SMTPPassword = "pw", LogFilePurgerThreshold = 30 });
-            stream.Position = 0;
-            var back = (PlatformSettings)serializer.ReadObject(stream);
-
+            var back = RoundTrip(new PlatformSettings { SMTPHost = "mail.example.org", SMTPPassword = "pw", LogFilePurgerThreshold = 30 });
             Assert.Equal("mail.example.org", back.SMTPHost);
             Assert.Equal("pw", back.SMTPPassword);
             Assert.Equal(30, back.LogFilePurgerThreshold);
+
+            Assert.Equal(30, RoundTrip(new UsageTransactionPurgerSetting { PurgeThreshold = 30 }).PurgeThreshold);
+        }
+
+        private static T RoundTrip<T>(T settings)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, settings);
+            stream.Position = 0;
+            return (T)serializer.ReadObject(stream);
         }
 
         [Fact]

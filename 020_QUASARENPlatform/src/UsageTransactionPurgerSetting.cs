@@ -5,7 +5,9 @@ namespace QUASAREN.Platform
     [DataContract]
     public class UsageTransactionPurgerSetting : IExtensibleDataObject
     {
+        [DataMember]
         public int PurgeThreshold { get; set; }
+        [DataMember]
         public Boolean DisableUI { get; set; }
 
         public UsageTransactionPurgerSetting()
