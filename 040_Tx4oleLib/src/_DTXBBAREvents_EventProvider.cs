@@ -245,9 +245,22 @@ namespace Tx4oleLib {
         }
 
         public void Dispose() {
-            // Finalize runs first. SuppressFinalize then stops the garbage collector from running
-            // the finalizer a second time.
-            Finalize();
+            // Every sink still advised is unadvised and the connection point released, as the last
+            // remove does.
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_DTXBBAREvents_SinkHelper tempSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         	GC.SuppressFinalize(this);
         }
     }
